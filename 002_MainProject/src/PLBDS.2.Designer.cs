@@ -86,16 +86,16 @@ namespace MainProject {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.TeamsRowChanged != null)) {
-                    this.TeamsRowChanged(this, new TeamsRowChangeEvent(((TeamsRow)(e.Row)), e.Action));
+                if ((this.TeamsRowChangedEvent != null)) {
+                    this.TeamsRowChangedEvent(this, new TeamsRowChangeEvent(((TeamsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.TeamsRowChanging != null)) {
-                    this.TeamsRowChanging(this, new TeamsRowChangeEvent(((TeamsRow)(e.Row)), e.Action));
+                if ((this.TeamsRowChangingEvent != null)) {
+                    this.TeamsRowChangingEvent(this, new TeamsRowChangeEvent(((TeamsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -110,8 +110,8 @@ namespace MainProject {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.TeamsRowDeleting != null)) {
-                    this.TeamsRowDeleting(this, new TeamsRowChangeEvent(((TeamsRow)(e.Row)), e.Action));
+                if ((this.TeamsRowDeletingEvent != null)) {
+                    this.TeamsRowDeletingEvent(this, new TeamsRowChangeEvent(((TeamsRow)(e.Row)), e.Action));
                 }
             }
             

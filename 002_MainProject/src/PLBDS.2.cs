@@ -3,14 +3,322 @@ namespace MainProject {
     
     
     public partial class PLBDS : System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class GameMatchupsDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnPriKey;
+            
+            private global::System.Data.DataColumn columnMember;
+            
+            private global::System.Data.DataColumn columnMemberName;
+            
+            private global::System.Data.DataColumn columnTeam;
+            
+            private global::System.Data.DataColumn columnTeamName;
+            
+            private global::System.Data.DataColumn columnInvitee;
+            
+            private global::System.Data.DataColumn columnInvName;
+            
+            private global::System.Data.DataColumn columnInvTeam;
+            
+            private global::System.Data.DataColumn columnInvTeamName;
+            
+            private global::System.Data.DataColumn columnUnderway;
+            
+            private global::System.Data.DataColumn columnCompleted;
+            
+            private global::System.Data.DataColumn columnDatePosted;
+            
+            public event GameMatchupsRowChangeEventHandler GameMatchupsRowChanging;
+            
+            public event GameMatchupsRowChangeEventHandler GameMatchupsRowChanged;
+            
+            public event GameMatchupsRowChangeEventHandler GameMatchupsRowDeleting;
+            
+            public event GameMatchupsRowChangeEventHandler GameMatchupsRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public GameMatchupsDataTable() {
+                this.TableName = "GameMatchups";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal GameMatchupsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected GameMatchupsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn PriKeyColumn {
+                get {
+                    return this.columnPriKey;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn MemberColumn {
+                get {
+                    return this.columnMember;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn MemberNameColumn {
+                get {
+                    return this.columnMemberName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn TeamColumn {
+                get {
+                    return this.columnTeam;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn TeamNameColumn {
+                get {
+                    return this.columnTeamName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn InviteeColumn {
+                get {
+                    return this.columnInvitee;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn InvNameColumn {
+                get {
+                    return this.columnInvName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn InvTeamColumn {
+                get {
+                    return this.columnInvTeam;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn InvTeamNameColumn {
+                get {
+                    return this.columnInvTeamName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn UnderwayColumn {
+                get {
+                    return this.columnUnderway;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn CompletedColumn {
+                get {
+                    return this.columnCompleted;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn DatePostedColumn {
+                get {
+                    return this.columnDatePosted;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public GameMatchupsRow this[int index] {
+                get {
+                    return ((GameMatchupsRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public void AddGameMatchupsRow(GameMatchupsRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public GameMatchupsRow AddGameMatchupsRow(int Member, string MemberName, int Team, string TeamName, int Invitee, string InvName, int InvTeam, string InvTeamName, int Underway, global::System.DateTime Completed, global::System.DateTime DatePosted) {
+                GameMatchupsRow rowGameMatchupsRow = ((GameMatchupsRow)(this.NewRow()));
+                rowGameMatchupsRow.ItemArray = new object[] {
+                        null,
+                        Member,
+                        MemberName,
+                        Team,
+                        TeamName,
+                        Invitee,
+                        InvName,
+                        InvTeam,
+                        InvTeamName,
+                        Underway,
+                        Completed,
+                        DatePosted};
+                this.Rows.Add(rowGameMatchupsRow);
+                return rowGameMatchupsRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public GameMatchupsRow FindByPriKey(int PriKey) {
+                return ((GameMatchupsRow)(this.Rows.Find(new object[] {
+                            PriKey})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                GameMatchupsDataTable cln = ((GameMatchupsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new GameMatchupsDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnPriKey = base.Columns["PriKey"];
+                this.columnMember = base.Columns["Member"];
+                this.columnMemberName = base.Columns["MemberName"];
+                this.columnTeam = base.Columns["Team"];
+                this.columnTeamName = base.Columns["TeamName"];
+                this.columnInvitee = base.Columns["Invitee"];
+                this.columnInvName = base.Columns["InvName"];
+                this.columnInvTeam = base.Columns["InvTeam"];
+                this.columnInvTeamName = base.Columns["InvTeamName"];
+                this.columnUnderway = base.Columns["Underway"];
+                this.columnCompleted = base.Columns["Completed"];
+                this.columnDatePosted = base.Columns["DatePosted"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnPriKey = new global::System.Data.DataColumn("PriKey", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPriKey);
+                this.columnMember = new global::System.Data.DataColumn("Member", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMember);
+                this.columnMemberName = new global::System.Data.DataColumn("MemberName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMemberName);
+                this.columnTeam = new global::System.Data.DataColumn("Team", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTeam);
+                this.columnTeamName = new global::System.Data.DataColumn("TeamName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTeamName);
+                this.columnInvitee = new global::System.Data.DataColumn("Invitee", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvitee);
+                this.columnInvName = new global::System.Data.DataColumn("InvName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvName);
+                this.columnInvTeam = new global::System.Data.DataColumn("InvTeam", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvTeam);
+                this.columnInvTeamName = new global::System.Data.DataColumn("InvTeamName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvTeamName);
+                this.columnUnderway = new global::System.Data.DataColumn("Underway", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUnderway);
+                this.columnCompleted = new global::System.Data.DataColumn("Completed", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompleted);
+                this.columnDatePosted = new global::System.Data.DataColumn("DatePosted", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDatePosted);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnPriKey}, true));
+                this.columnPriKey.AutoIncrement = true;
+                this.columnPriKey.AllowDBNull = false;
+                this.columnPriKey.Unique = true;
+                this.columnMember.AllowDBNull = false;
+                this.columnInvitee.AllowDBNull = false;
+                this.columnInvTeam.AllowDBNull = false;
+                this.columnUnderway.AllowDBNull = false;
+                this.columnDatePosted.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public GameMatchupsRow NewGameMatchupsRow() {
+                return ((GameMatchupsRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new GameMatchupsRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(GameMatchupsRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.GameMatchupsRowChanged != null)) {
+                    this.GameMatchupsRowChanged(this, new GameMatchupsRowChangeEvent(((GameMatchupsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.GameMatchupsRowChanging != null)) {
+                    this.GameMatchupsRowChanging(this, new GameMatchupsRowChangeEvent(((GameMatchupsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.GameMatchupsRowDeleted != null)) {
+                    this.GameMatchupsRowDeleted(this, new GameMatchupsRowChangeEvent(((GameMatchupsRow)(e.Row)), e.Action));
+                }
+            }
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 // The base handler runs first, so the plain DataTable RowDeleting subscribers are
                 // notified before the typed event.
                 base.OnRowDeleting(e);
-                if ((this.am != null)) {
-                    this.am(this, new GameMatchupsRowChangeEvent(((GameMatchupsRow)(e.Row)), e.Action));
+                if ((this.GameMatchupsRowDeleting != null)) {
+                    this.GameMatchupsRowDeleting(this, new GameMatchupsRowChangeEvent(((GameMatchupsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -925,6 +1233,109 @@ namespace MainProject {
             protected override global::System.Data.DataTable CreateInstance() {
                 // The override must return this typed class so the cast in Clone succeeds.
                 return new AdInfoDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnPriKey = base.Columns["PriKey"];
+                this.columnImageURL = base.Columns["ImageURL"];
+                this.columnHopURL = base.Columns["HopURL"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnPriKey = new global::System.Data.DataColumn("PriKey", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPriKey);
+                this.columnImageURL = new global::System.Data.DataColumn("ImageURL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnImageURL);
+                this.columnHopURL = new global::System.Data.DataColumn("HopURL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHopURL);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnPriKey}, true));
+                this.columnPriKey.AutoIncrement = true;
+                this.columnPriKey.AllowDBNull = false;
+                this.columnPriKey.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public AdInfoRow NewAdInfoRow() {
+                return ((AdInfoRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new AdInfoRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(AdInfoRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.AdInfoRowChangedEvent != null)) {
+                    this.AdInfoRowChangedEvent(this, new AdInfoRowChangeEvent(((AdInfoRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.AdInfoRowChangingEvent != null)) {
+                    this.AdInfoRowChangingEvent(this, new AdInfoRowChangeEvent(((AdInfoRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.AdInfoRowDeletedEvent != null)) {
+                    this.AdInfoRowDeletedEvent(this, new AdInfoRowChangeEvent(((AdInfoRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.AdInfoRowDeletingEvent != null)) {
+                    this.AdInfoRowDeletingEvent(this, new AdInfoRowChangeEvent(((AdInfoRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public void RemoveAdInfoRow(AdInfoRow row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                PLBDS ds = new PLBDS();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "AdInfoDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
             }
         }
     }

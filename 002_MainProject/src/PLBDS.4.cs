@@ -9,7 +9,6 @@ namespace MainProject {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class aMembers1Row : global::System.Data.DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -546,6 +545,281 @@ namespace MainProject {
         }
 
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class ScrollBoardDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnPriKey;
+            
+            private global::System.Data.DataColumn columnMessage;
+            
+            private global::System.Data.DataColumn columnMsgType;
+            
+            private global::System.Data.DataColumn columnInning;
+            
+            private global::System.Data.DataColumn columnSequence;
+            
+            private global::System.Data.DataColumn columnURL;
+            
+            public event ScrollBoardRowChangeEventHandler ScrollBoardRowChanging;
+            
+            public event ScrollBoardRowChangeEventHandler ScrollBoardRowChanged;
+            
+            public event ScrollBoardRowChangeEventHandler ScrollBoardRowDeleting;
+            
+            public event ScrollBoardRowChangeEventHandler ScrollBoardRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ScrollBoardDataTable() {
+                this.TableName = "ScrollBoard";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ScrollBoardDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected ScrollBoardDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PriKeyColumn {
+                get {
+                    return this.columnPriKey;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MessageColumn {
+                get {
+                    return this.columnMessage;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MsgTypeColumn {
+                get {
+                    return this.columnMsgType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InningColumn {
+                get {
+                    return this.columnInning;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SequenceColumn {
+                get {
+                    return this.columnSequence;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn URLColumn {
+                get {
+                    return this.columnURL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ScrollBoardRow this[int index] {
+                get {
+                    return ((ScrollBoardRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddScrollBoardRow(ScrollBoardRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ScrollBoardRow AddScrollBoardRow(string Message, int MsgType, int Inning, int Sequence, string URL) {
+                ScrollBoardRow rowScrollBoardRow = ((ScrollBoardRow)(this.NewRow()));
+                rowScrollBoardRow.ItemArray = new object[] {
+                        null,
+                        Message,
+                        MsgType,
+                        Inning,
+                        Sequence,
+                        URL};
+                this.Rows.Add(rowScrollBoardRow);
+                return rowScrollBoardRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ScrollBoardRow FindByPriKey(int PriKey) {
+                return ((ScrollBoardRow)(this.Rows.Find(new object[] {
+                            PriKey})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                ScrollBoardDataTable cln = ((ScrollBoardDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new ScrollBoardDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnPriKey = base.Columns["PriKey"];
+                this.columnMessage = base.Columns["Message"];
+                this.columnMsgType = base.Columns["MsgType"];
+                this.columnInning = base.Columns["Inning"];
+                this.columnSequence = base.Columns["Sequence"];
+                this.columnURL = base.Columns["URL"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPriKey = new global::System.Data.DataColumn("PriKey", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPriKey);
+                this.columnMessage = new global::System.Data.DataColumn("Message", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMessage);
+                this.columnMsgType = new global::System.Data.DataColumn("MsgType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMsgType);
+                this.columnInning = new global::System.Data.DataColumn("Inning", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInning);
+                this.columnSequence = new global::System.Data.DataColumn("Sequence", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSequence);
+                this.columnURL = new global::System.Data.DataColumn("URL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnURL);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnPriKey}, true));
+                this.columnPriKey.AutoIncrement = true;
+                this.columnPriKey.AllowDBNull = false;
+                this.columnPriKey.Unique = true;
+                this.columnMessage.AllowDBNull = false;
+                this.columnMsgType.AllowDBNull = false;
+                this.columnInning.AllowDBNull = false;
+                this.columnSequence.AllowDBNull = false;
+                this.columnURL.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ScrollBoardRow NewScrollBoardRow() {
+                return ((ScrollBoardRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ScrollBoardRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ScrollBoardRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.ScrollBoardRowChanged != null)) {
+                    this.ScrollBoardRowChanged(this, new ScrollBoardRowChangeEvent(((ScrollBoardRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.ScrollBoardRowChanging != null)) {
+                    this.ScrollBoardRowChanging(this, new ScrollBoardRowChangeEvent(((ScrollBoardRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.ScrollBoardRowDeleted != null)) {
+                    this.ScrollBoardRowDeleted(this, new ScrollBoardRowChangeEvent(((ScrollBoardRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.ScrollBoardRowDeleting != null)) {
+                    this.ScrollBoardRowDeleting(this, new ScrollBoardRowChangeEvent(((ScrollBoardRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveScrollBoardRow(ScrollBoardRow row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                PLBDS ds = new PLBDS();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "ScrollBoardDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+        
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -634,6 +908,323 @@ namespace MainProject {
             }
         }
 
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class SeriesDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnPriKey;
+            
+            private global::System.Data.DataColumn columnHFATeam;
+            
+            private global::System.Data.DataColumn columnHFAPlayer;
+            
+            private global::System.Data.DataColumn columnOTeam;
+            
+            private global::System.Data.DataColumn columnOPlayer;
+            
+            private global::System.Data.DataColumn columnHFAWins;
+            
+            private global::System.Data.DataColumn columnOWins;
+            
+            private global::System.Data.DataColumn columnScores;
+            
+            private global::System.Data.DataColumn columnComplete;
+            
+            public event SeriesRowChangeEventHandler SeriesRowChanging;
+            
+            public event SeriesRowChangeEventHandler SeriesRowChanged;
+            
+            public event SeriesRowChangeEventHandler SeriesRowDeleting;
+            
+            public event SeriesRowChangeEventHandler SeriesRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SeriesDataTable() {
+                this.TableName = "Series";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SeriesDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected SeriesDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PriKeyColumn {
+                get {
+                    return this.columnPriKey;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HFATeamColumn {
+                get {
+                    return this.columnHFATeam;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HFAPlayerColumn {
+                get {
+                    return this.columnHFAPlayer;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OTeamColumn {
+                get {
+                    return this.columnOTeam;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPlayerColumn {
+                get {
+                    return this.columnOPlayer;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HFAWinsColumn {
+                get {
+                    return this.columnHFAWins;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OWinsColumn {
+                get {
+                    return this.columnOWins;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ScoresColumn {
+                get {
+                    return this.columnScores;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompleteColumn {
+                get {
+                    return this.columnComplete;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SeriesRow this[int index] {
+                get {
+                    return ((SeriesRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddSeriesRow(SeriesRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SeriesRow AddSeriesRow(int HFATeam, int HFAPlayer, int OTeam, int OPlayer, int HFAWins, int OWins, string Scores, int Complete) {
+                SeriesRow rowSeriesRow = ((SeriesRow)(this.NewRow()));
+                rowSeriesRow.ItemArray = new object[] {
+                        null,
+                        HFATeam,
+                        HFAPlayer,
+                        OTeam,
+                        OPlayer,
+                        HFAWins,
+                        OWins,
+                        Scores,
+                        Complete};
+                this.Rows.Add(rowSeriesRow);
+                return rowSeriesRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SeriesRow FindByPriKey(long PriKey) {
+                return ((SeriesRow)(this.Rows.Find(new object[] {
+                            PriKey})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SeriesDataTable cln = ((SeriesDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new SeriesDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnPriKey = base.Columns["PriKey"];
+                this.columnHFATeam = base.Columns["HFATeam"];
+                this.columnHFAPlayer = base.Columns["HFAPlayer"];
+                this.columnOTeam = base.Columns["OTeam"];
+                this.columnOPlayer = base.Columns["OPlayer"];
+                this.columnHFAWins = base.Columns["HFAWins"];
+                this.columnOWins = base.Columns["OWins"];
+                this.columnScores = base.Columns["Scores"];
+                this.columnComplete = base.Columns["Complete"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPriKey = new global::System.Data.DataColumn("PriKey", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPriKey);
+                this.columnHFATeam = new global::System.Data.DataColumn("HFATeam", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHFATeam);
+                this.columnHFAPlayer = new global::System.Data.DataColumn("HFAPlayer", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHFAPlayer);
+                this.columnOTeam = new global::System.Data.DataColumn("OTeam", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOTeam);
+                this.columnOPlayer = new global::System.Data.DataColumn("OPlayer", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPlayer);
+                this.columnHFAWins = new global::System.Data.DataColumn("HFAWins", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHFAWins);
+                this.columnOWins = new global::System.Data.DataColumn("OWins", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOWins);
+                this.columnScores = new global::System.Data.DataColumn("Scores", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnScores);
+                this.columnComplete = new global::System.Data.DataColumn("Complete", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnComplete);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnPriKey}, true));
+                this.columnPriKey.AutoIncrement = true;
+                this.columnPriKey.AllowDBNull = false;
+                this.columnPriKey.Unique = true;
+                this.columnHFATeam.AllowDBNull = false;
+                this.columnHFAPlayer.AllowDBNull = false;
+                this.columnOTeam.AllowDBNull = false;
+                this.columnOPlayer.AllowDBNull = false;
+                this.columnHFAWins.AllowDBNull = false;
+                this.columnOWins.AllowDBNull = false;
+                this.columnScores.AllowDBNull = false;
+                this.columnComplete.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SeriesRow NewSeriesRow() {
+                return ((SeriesRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SeriesRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SeriesRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.SeriesRowChanged != null)) {
+                    this.SeriesRowChanged(this, new SeriesRowChangeEvent(((SeriesRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.SeriesRowChanging != null)) {
+                    this.SeriesRowChanging(this, new SeriesRowChangeEvent(((SeriesRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.SeriesRowDeleted != null)) {
+                    this.SeriesRowDeleted(this, new SeriesRowChangeEvent(((SeriesRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.SeriesRowDeleting != null)) {
+                    this.SeriesRowDeleting(this, new SeriesRowChangeEvent(((SeriesRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveSeriesRow(SeriesRow row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                PLBDS ds = new PLBDS();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "SeriesDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>

@@ -1,7 +1,297 @@
 namespace MainProject {
     
     public partial class PLBDS : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class GameLogMyDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnPriKey;
+            
+            private global::System.Data.DataColumn columnGame;
+            
+            private global::System.Data.DataColumn columnTeam;
+            
+            private global::System.Data.DataColumn columnHalfInning;
+            
+            private global::System.Data.DataColumn columnBatter;
+            
+            private global::System.Data.DataColumn columnRunner;
+            
+            private global::System.Data.DataColumn columnNarrative;
+            
+            private global::System.Data.DataColumn columnR1;
+            
+            private global::System.Data.DataColumn columnR2;
+            
+            private global::System.Data.DataColumn columnR3;
+            
+            private global::System.Data.DataColumn columnR;
+            
+            private global::System.Data.DataColumn columnS;
+            
+            private global::System.Data.DataColumn columnD;
+            
+            private global::System.Data.DataColumn columnT;
+            
+            private global::System.Data.DataColumn columnHR;
+            
+            private global::System.Data.DataColumn columnK;
+            
+            private global::System.Data.DataColumn columnBB;
+            
+            private global::System.Data.DataColumn columnE;
+            
+            private global::System.Data.DataColumn columnSB;
+            
+            private global::System.Data.DataColumn columnO;
+            
+            public event GameLogMyRowChangeEventHandler GameLogMyRowChanging;
+            
+            public event GameLogMyRowChangeEventHandler GameLogMyRowChanged;
+            
+            public event GameLogMyRowChangeEventHandler GameLogMyRowDeleting;
+            
+            public event GameLogMyRowChangeEventHandler GameLogMyRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public GameLogMyDataTable() {
+                this.TableName = "GameLogMy";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal GameLogMyDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected GameLogMyDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PriKeyColumn {
+                get {
+                    return this.columnPriKey;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GameColumn {
+                get {
+                    return this.columnGame;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TeamColumn {
+                get {
+                    return this.columnTeam;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HalfInningColumn {
+                get {
+                    return this.columnHalfInning;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BatterColumn {
+                get {
+                    return this.columnBatter;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RunnerColumn {
+                get {
+                    return this.columnRunner;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NarrativeColumn {
+                get {
+                    return this.columnNarrative;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn R1Column {
+                get {
+                    return this.columnR1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn R2Column {
+                get {
+                    return this.columnR2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn R3Column {
+                get {
+                    return this.columnR3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RColumn {
+                get {
+                    return this.columnR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SColumn {
+                get {
+                    return this.columnS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DColumn {
+                get {
+                    return this.columnD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TColumn {
+                get {
+                    return this.columnT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HRColumn {
+                get {
+                    return this.columnHR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KColumn {
+                get {
+                    return this.columnK;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BBColumn {
+                get {
+                    return this.columnBB;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EColumn {
+                get {
+                    return this.columnE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SBColumn {
+                get {
+                    return this.columnSB;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OColumn {
+                get {
+                    return this.columnO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public GameLogMyRow this[int index] {
+                get {
+                    return ((GameLogMyRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddGameLogMyRow(GameLogMyRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public GameLogMyRow AddGameLogMyRow(long Game, long Team, long HalfInning, long Batter, long Runner, string Narrative, long R1, long R2, long R3, short R, short S, short D, short T, short HR, short K, short BB, short E, short SB, short O) {
+                GameLogMyRow rowGameLogMyRow = ((GameLogMyRow)(this.NewRow()));
+                rowGameLogMyRow.ItemArray = new object[] {
+                        null,
+                        Game,
+                        Team,
+                        HalfInning,
+                        Batter,
+                        Runner,
+                        Narrative,
+                        R1,
+                        R2,
+                        R3,
+                        R,
+                        S,
+                        D,
+                        T,
+                        HR,
+                        K,
+                        BB,
+                        E,
+                        SB,
+                        O};
+                this.Rows.Add(rowGameLogMyRow);
+                return rowGameLogMyRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public GameLogMyRow FindByPriKey(int PriKey) {
+                return ((GameLogMyRow)(this.Rows.Find(new object[] {
+                            PriKey})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                GameLogMyDataTable cln = ((GameLogMyDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
@@ -119,32 +409,32 @@ namespace MainProject {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.c != null)) {
-                    this.c(this, new GameLogMyRowChangeEvent(((GameLogMyRow)(e.Row)), e.Action));
+                if ((this.GameLogMyRowChanged != null)) {
+                    this.GameLogMyRowChanged(this, new GameLogMyRowChangeEvent(((GameLogMyRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.b != null)) {
-                    this.b(this, new GameLogMyRowChangeEvent(((GameLogMyRow)(e.Row)), e.Action));
+                if ((this.GameLogMyRowChanging != null)) {
+                    this.GameLogMyRowChanging(this, new GameLogMyRowChangeEvent(((GameLogMyRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.j != null)) {
-                    this.j(this, new GameLogMyRowChangeEvent(((GameLogMyRow)(e.Row)), e.Action));
+                if ((this.GameLogMyRowDeleted != null)) {
+                    this.GameLogMyRowDeleted(this, new GameLogMyRowChangeEvent(((GameLogMyRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.d != null)) {
-                    this.d(this, new GameLogMyRowChangeEvent(((GameLogMyRow)(e.Row)), e.Action));
+                if ((this.GameLogMyRowDeleting != null)) {
+                    this.GameLogMyRowDeleting(this, new GameLogMyRowChangeEvent(((GameLogMyRow)(e.Row)), e.Action));
                 }
             }
             
@@ -180,6 +470,221 @@ namespace MainProject {
                 type.Attributes.Add(attribute2);
                 type.Particle = sequence;
                 return type;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class GameLogMyRow : global::System.Data.DataRow {
+            
+            private GameLogMyDataTable tableGameLogMy;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal GameLogMyRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableGameLogMy = ((GameLogMyDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PriKey {
+                get {
+                    return ((int)(this[this.tableGameLogMy.PriKeyColumn]));
+                }
+                set {
+                    this[this.tableGameLogMy.PriKeyColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public long Game {
+                get {
+                    return ((long)(this[this.tableGameLogMy.GameColumn]));
+                }
+                set {
+                    this[this.tableGameLogMy.GameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public long Team {
+                get {
+                    return ((long)(this[this.tableGameLogMy.TeamColumn]));
+                }
+                set {
+                    this[this.tableGameLogMy.TeamColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public long HalfInning {
+                get {
+                    return ((long)(this[this.tableGameLogMy.HalfInningColumn]));
+                }
+                set {
+                    this[this.tableGameLogMy.HalfInningColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public long Batter {
+                get {
+                    return ((long)(this[this.tableGameLogMy.BatterColumn]));
+                }
+                set {
+                    this[this.tableGameLogMy.BatterColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public long Runner {
+                get {
+                    return ((long)(this[this.tableGameLogMy.RunnerColumn]));
+                }
+                set {
+                    this[this.tableGameLogMy.RunnerColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Narrative {
+                get {
+                    return ((string)(this[this.tableGameLogMy.NarrativeColumn]));
+                }
+                set {
+                    this[this.tableGameLogMy.NarrativeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public long R1 {
+                get {
+                    return ((long)(this[this.tableGameLogMy.R1Column]));
+                }
+                set {
+                    this[this.tableGameLogMy.R1Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public long R2 {
+                get {
+                    return ((long)(this[this.tableGameLogMy.R2Column]));
+                }
+                set {
+                    this[this.tableGameLogMy.R2Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public long R3 {
+                get {
+                    return ((long)(this[this.tableGameLogMy.R3Column]));
+                }
+                set {
+                    this[this.tableGameLogMy.R3Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short R {
+                get {
+                    return ((short)(this[this.tableGameLogMy.RColumn]));
+                }
+                set {
+                    this[this.tableGameLogMy.RColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short S {
+                get {
+                    return ((short)(this[this.tableGameLogMy.SColumn]));
+                }
+                set {
+                    this[this.tableGameLogMy.SColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short D {
+                get {
+                    return ((short)(this[this.tableGameLogMy.DColumn]));
+                }
+                set {
+                    this[this.tableGameLogMy.DColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short T {
+                get {
+                    return ((short)(this[this.tableGameLogMy.TColumn]));
+                }
+                set {
+                    this[this.tableGameLogMy.TColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short HR {
+                get {
+                    return ((short)(this[this.tableGameLogMy.HRColumn]));
+                }
+                set {
+                    this[this.tableGameLogMy.HRColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short K {
+                get {
+                    return ((short)(this[this.tableGameLogMy.KColumn]));
+                }
+                set {
+                    this[this.tableGameLogMy.KColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short BB {
+                get {
+                    return ((short)(this[this.tableGameLogMy.BBColumn]));
+                }
+                set {
+                    this[this.tableGameLogMy.BBColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short E {
+                get {
+                    return ((short)(this[this.tableGameLogMy.EColumn]));
+                }
+                set {
+                    this[this.tableGameLogMy.EColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short SB {
+                get {
+                    return ((short)(this[this.tableGameLogMy.SBColumn]));
+                }
+                set {
+                    this[this.tableGameLogMy.SBColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short O {
+                get {
+                    return ((short)(this[this.tableGameLogMy.OColumn]));
+                }
+                set {
+                    this[this.tableGameLogMy.OColumn] = value;
+                }
             }
         }
         

@@ -520,8 +520,8 @@ namespace MainProject {
                 base.OnRowChanged(e);
                 // The delegate is null when no handler is attached. The check avoids calling a
                 // null delegate.
-                if ((this.PlayersMyRowChangedEvent != null)) {
-                    this.PlayersMyRowChangedEvent(this, new PlayersMyRowChangeEvent(((PlayersMyRow)(e.Row)), e.Action));
+                if ((this.PlayersMyRowChanged != null)) {
+                    this.PlayersMyRowChanged(this, new PlayersMyRowChangeEvent(((PlayersMyRow)(e.Row)), e.Action));
                 }
             }
             
@@ -532,8 +532,8 @@ namespace MainProject {
                 // handler that throws here stops the change, just as a plain RowChanging handler
                 // would.
                 base.OnRowChanging(e);
-                if ((this.PlayersMyRowChangingEvent != null)) {
-                    this.PlayersMyRowChangingEvent(this, new PlayersMyRowChangeEvent(((PlayersMyRow)(e.Row)), e.Action));
+                if ((this.PlayersMyRowChanging != null)) {
+                    this.PlayersMyRowChanging(this, new PlayersMyRowChangeEvent(((PlayersMyRow)(e.Row)), e.Action));
                 }
             }
             
@@ -543,8 +543,8 @@ namespace MainProject {
                 // The same pattern as OnRowChanged: base first, then the typed event only if it
                 // has subscribers.
                 base.OnRowDeleted(e);
-                if ((this.PlayersMyRowDeletedEvent != null)) {
-                    this.PlayersMyRowDeletedEvent(this, new PlayersMyRowChangeEvent(((PlayersMyRow)(e.Row)), e.Action));
+                if ((this.PlayersMyRowDeleted != null)) {
+                    this.PlayersMyRowDeleted(this, new PlayersMyRowChangeEvent(((PlayersMyRow)(e.Row)), e.Action));
                 }
             }
             
@@ -553,8 +553,8 @@ namespace MainProject {
             protected override void OnRowDeleting(System.Data.DataRowChangeEventArgs e) {
                 // The same pattern as OnRowChanging, raised before the row is marked deleted.
                 base.OnRowDeleting(e);
-                if ((this.PlayersMyRowDeletingEvent != null)) {
-                    this.PlayersMyRowDeletingEvent(this, new PlayersMyRowChangeEvent(((PlayersMyRow)(e.Row)), e.Action));
+                if ((this.PlayersMyRowDeleting != null)) {
+                    this.PlayersMyRowDeleting(this, new PlayersMyRowChangeEvent(((PlayersMyRow)(e.Row)), e.Action));
                 }
             }
             

@@ -183,7 +183,7 @@ namespace MainProject.PLBDSTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		private void InitConnection() {
             this._connection = new global::CoreLab.MySql.MySqlConnection();
-            this._connection.ConnectionString = global::MainProject.Properties.Settings.Default.talvetia_DBConnectionString1;
+            this._connection.ConnectionString = global::MainProject.Properties.Settings.Default.plbaseb_DBConnectionString1;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
