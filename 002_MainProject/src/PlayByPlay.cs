@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using C1.Win.C1FlexGrid;
-using MDIPanel;
 
 
 namespace MainProject

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Text;
 using C1.Win.C1FlexGrid;
-using CLMethods;
 
 namespace MainProject
 {
