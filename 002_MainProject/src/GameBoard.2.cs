@@ -72,6 +72,179 @@ namespace MainProject
 			lblBE.Text = Convert.ToString(herrors);
 		}
 		/// <summary>
+		/// Puts the runs of the at-bat on the scoreboard: the batting team's total and its box for
+		/// this half-inning, which shows the half-inning's runs. The 1st inning's boxes are label3
+		/// and label2, the 2nd to 10th lblT1/lblB1 to lblT9/lblB9; an 11th inning starts over.
+		/// </summary>
+		private void UpdateScoreBoardR()
+		{
+			int n = ((Inning - 1) / 2) % 10;
+			if(optVUP.Checked==true)
+			{
+				VisitorScore += RunsAtbat;
+				lblTR.Text = Convert.ToString(VisitorScore);
+				pnlSB.Controls[n == 0 ? "label3" : "lblT" + n].Text = Convert.ToString(Runs);
+			}
+			else
+			{
+				HomeScore += RunsAtbat;
+				lblBR.Text = Convert.ToString(HomeScore);
+				pnlSB.Controls[n == 0 ? "label2" : "lblB" + n].Text = Convert.ToString(Runs);
+			}
+			RunsAtbat = 0;
+			UpdateScore = false;
+		}
+		/// <summary>
+		/// Shows a play's narrative in the play-by-play, one line for each part between '*', with
+		/// the batting team's icon; t2 paces the lines. Runs scored on the play then go on the
+		/// scoreboard, before a walk-off ends the game.
+		/// </summary>
+		private void PlayByPlay(string narrative)
+		{
+			string[] parts = narrative.Split('*');
+			for(int i=0;i<parts.Length;i++)
+			{
+				if(i>0)
+				{
+					Wait = true;
+					t2.Enabled = true;
+					while(Wait)
+					{
+						Application.DoEvents();
+					}
+				}
+				if(optVUP.Checked==true)
+				{
+					ctlPBP.UpdateNarration = "1" + parts[i];
+					ctlPBP.Style = "Visitor";
+				}
+				else
+				{
+					ctlPBP.UpdateNarration = "2" + parts[i];
+					ctlPBP.Style = "Home";
+				}
+			}
+			if(UpdateScore)
+			{
+				UpdateScoreBoardR();
+			}
+		}
+		/// <summary>
+		/// The at-bat is over: its runs on the scoreboard, the count and the pitch choice reset and
+		/// the next batter up (after the 9th the 1st). Against the computer, and unless the side is
+		/// retired, its manager may then pinch hit or change pitchers.
+		/// </summary>
+		private void EndAtbat()
+		{
+			UpdateScoreBoardR();
+			UpdateScoreBoardHE();
+			ResetPitchAction();
+			Balls = 0;
+			Strikes = 0;
+			lblBalls.Text = "0";
+			lblStrikes.Text = "0";
+			lblOuts.Text = Convert.ToString(Outs);
+			if(optVUP.Checked==true)
+			{
+				grdV.Row = grdV.Row == 9 ? 1 : grdV.Row + 1;
+			}
+			else
+			{
+				grdH.Row = grdH.Row == 9 ? 1 : grdH.Row + 1;
+			}
+			if(SinglePlayer && Outs < 3)
+			{
+				PinchHitAI();
+				ChangePitcherAI();
+			}
+		}
+		/// <summary>
+		/// Three outs: the half-inning is over. With NextUp false the third out was made on the
+		/// bases, so the batter at the plate leads off next time. The game ends once the home team
+		/// leads after a top half from the 9th on, or after a full inning from the 9th on that
+		/// isn't tied; otherwise the other side comes up.
+		/// </summary>
+		private void EndInning(bool NextUp)
+		{
+			int v = grdV.Row;
+			int h = grdH.Row;
+			EndAtbat();
+			if(!NextUp)
+			{
+				grdV.Row = v;
+				grdH.Row = h;
+			}
+			Outs = 0;
+			lblOuts.Text = "0";
+			R1 = 0;
+			R2 = 0;
+			R3 = 0;
+			ResetRunners(true);
+			lblPK1.Visible = false;
+			lblPK2.Visible = false;
+			lblPK3.Visible = false;
+			lblBR1.Visible = false;
+			lblBR2.Visible = false;
+			lblBR3.Visible = false;
+			SOSctr = 0;
+			Runs = 0;
+			++Inning;
+			ctlPBP.UpdateNarration = "0Side retired.";
+			ctlPBP.Style = "EndOfInning";
+			if((Inning % 2 == 0 && Inning >= GameLength && HomeScore > VisitorScore) ||
+				(Inning % 2 == 1 && Inning > GameLength && HomeScore != VisitorScore))
+			{
+				GameOver = true;
+				EndGame();
+				return;
+			}
+			if(Inning > GameLength && Inning % 20 == 1)
+			{
+				ClearScoreboard(false);
+			}
+			if(optVUP.Checked==true)
+			{
+				optHUP.Checked = true;
+			}
+			else
+			{
+				optVUP.Checked = true;
+			}
+			ScrollBoard.StartScroll(Inning);
+		}
+		/// <summary>
+		/// optVUP changed, so the other team is up: this client's side gets the batting or the
+		/// pitching panel, the fielding team's pitcher takes the mound and the batter's labels show;
+		/// the computer may hit for a pitcher leading off.
+		/// </summary>
+		private void AfterInningEnd(object sender, EventArgs e)
+		{
+			if((optV.Checked==true && optVUP.Checked==true) || (optH.Checked==true && optHUP.Checked==true))
+			{
+				pnlP.Visible = false;
+				pnlB.Visible = true;
+			}
+			else
+			{
+				pnlB.Visible = false;
+				pnlP.Visible = true;
+			}
+			if(optVUP.Checked==true)
+			{
+				SetPitcherH();
+				NextBatter(grdV, null);
+			}
+			else
+			{
+				SetPitcherV();
+				NextBatter(grdH, null);
+			}
+			if(SinglePlayer)
+			{
+				PinchHitAI();
+			}
+		}
+		/// <summary>
 		/// The row is found by the key pk in column 1. The Convert.ToInt16 read means the R column
 		/// is kept within a short.
 		/// </summary>

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1FlexGrid.Util;
-using MdiDrawingPanel;
 
 
 namespace MainProject

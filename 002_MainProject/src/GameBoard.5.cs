@@ -195,6 +195,122 @@ namespace MainProject
 		}
 		//Version 2.0.2.0 Ends Here
 
+		/// <summary>
+		/// Builds the visitors' lineup card grdV from grdVisitors, batting order 1 to 9, in the
+		/// layout PinchHitAI pastes, and zeroes the game's columns of the box-score grids copied
+		/// from the season figures (a pitcher's Average holds his innings, "0.0").
+		/// </summary>
+		private void LoadVisitorTeam()
+		{
+			int r, c;
+			grdV.Rows.Count = 1;
+			for(int b = 1; b <= 9; b++)
+			{
+				for(r = 1; r < grdVisitors.Rows.Count; r++)
+				{
+					if(Convert.ToInt32(grdVisitors[r,"BattingOrder"]) == b)
+					{
+						grdV.AddItem(b + "\t" + grdVisitors[r,"PriKey"] + "\t" + grdVisitors[r,"LName"] + "\t" + grdVisitors[r,"FieldPosition"] + "\t" +
+							grdVisitors[r,"Bats"] + "\t\t" + grdVisitors[r,"Average"] + "\t\t" + grdVisitors[r,"HRs"] + "\t\t\t\t\t\t" +
+							grdVisitors[r,"Speed"] + "\t" + grdVisitors[r,"E3"]);
+					}
+				}
+			}
+			for(r = 1; r < grdScoreV.Rows.Count; r++)
+			{
+				for(c = 9; c < 19; c++) { grdScoreV[r,c] = 0; }
+			}
+			for(r = 1; r < grdScorePV.Rows.Count; r++)
+			{
+				grdScorePV[r,"Average"] = "0.0";
+				for(c = 9; c < 19; c++) { grdScorePV[r,c] = 0; }
+			}
+			grdV.Row = 1;
+		}
+
+		/// <summary>
+		/// The home side of LoadVisitorTeam. The home grids are copied into their box-score grids
+		/// here, through Box.xls as for the visitors.
+		/// </summary>
+		private void LoadHomeTeam()
+		{
+			int r, c;
+			grdHome.SaveExcel(Application.StartupPath + "\\Box.xls", "H", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
+			grdScoreH.LoadExcel(Application.StartupPath + "\\Box.xls", "H", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
+			grdHomeP.SaveExcel(Application.StartupPath + "\\Box.xls", "HP", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
+			grdScorePH.LoadExcel(Application.StartupPath + "\\Box.xls", "HP", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
+			grdH.Rows.Count = 1;
+			for(int b = 1; b <= 9; b++)
+			{
+				for(r = 1; r < grdHome.Rows.Count; r++)
+				{
+					if(Convert.ToInt32(grdHome[r,"BattingOrder"]) == b)
+					{
+						grdH.AddItem(b + "\t" + grdHome[r,"PriKey"] + "\t" + grdHome[r,"LName"] + "\t" + grdHome[r,"FieldPosition"] + "\t" +
+							grdHome[r,"Bats"] + "\t\t" + grdHome[r,"Average"] + "\t\t" + grdHome[r,"HRs"] + "\t\t\t\t\t\t" +
+							grdHome[r,"Speed"] + "\t" + grdHome[r,"E3"]);
+					}
+				}
+			}
+			for(r = 1; r < grdScoreH.Rows.Count; r++)
+			{
+				for(c = 9; c < 19; c++) { grdScoreH[r,c] = 0; }
+			}
+			for(r = 1; r < grdScorePH.Rows.Count; r++)
+			{
+				grdScorePH[r,"Average"] = "0.0";
+				for(c = 9; c < 19; c++) { grdScorePH[r,c] = 0; }
+			}
+			grdH.Row = 1;
+			lblHomeName.Text = lblH.Text;
+		}
+
+		/// <summary>
+		/// The home lineup's "P" is the pitcher of record: his PitchersMy key (through his player
+		/// key) goes into PitcherOfRecordH and he is entered in the box score. While the visitors
+		/// bat the pitcher of record is the one on the mound that PBEngine reads; with no "P" in the
+		/// lineup (hit for) he stays in.
+		/// </summary>
+		private void SetPitcherH()
+		{
+			int r;
+			for(int h = 1; h < grdH.Rows.Count; h++)
+			{
+				if(Convert.ToString(grdH[h,"FieldPosition"]) == "P")
+				{
+					PitcherOfRecordH = Convert.ToInt32(grdHomeP[FindPitcherPLRowH(Convert.ToInt32(grdH[h,"PriKey"])),"PriKey"]);
+					grdScorePH[grdScorePH.FindRow(PitcherOfRecordH,1,0,false),"BattingOrder"] = 1;
+					break;
+				}
+			}
+			if(optVUP.Checked)
+			{
+				Global.OnTheMound = PitcherOfRecordH;
+				r = FindPitcherRowH(PitcherOfRecordH);
+				lblPitcher.Text = Convert.ToString(grdHomeP[r,"LName"]).ToUpper() + " - " + Convert.ToString(grdHomeP[r,"Bats"]);
+			}
+		}
+
+		private void SetPitcherV()
+		{
+			int r;
+			for(int v = 1; v < grdV.Rows.Count; v++)
+			{
+				if(Convert.ToString(grdV[v,"FieldPosition"]) == "P")
+				{
+					PitcherOfRecordV = Convert.ToInt32(grdVisitorsP[FindPitcherPLRowV(Convert.ToInt32(grdV[v,"PriKey"])),"PriKey"]);
+					grdScorePV[grdScorePV.FindRow(PitcherOfRecordV,1,0,false),"BattingOrder"] = 1;
+					break;
+				}
+			}
+			if(optHUP.Checked)
+			{
+				Global.OnTheMound = PitcherOfRecordV;
+				r = FindPitcherRowV(PitcherOfRecordV);
+				lblPitcher.Text = Convert.ToString(grdVisitorsP[r,"LName"]).ToUpper() + " - " + Convert.ToString(grdVisitorsP[r,"Bats"]);
+			}
+		}
+
 		private void OnModeChange(object sender, EventArgs e)
 		{
 			if(chkQ.Checked == true)
@@ -533,6 +649,20 @@ namespace MainProject
 			{
 				lblAuto.ForeColor = Color.LightGray;
 			}
+		}
+
+		/// <summary>
+		/// The hidden runner options stand for all runners at once, in the colours RunnerControl
+		/// gives each: Normal green, Long Lead yellow, Run On Pitch red.
+		/// </summary>
+		private void ChangeRunnerAction(object sender, EventArgs e)
+		{
+			Color c = Color.Green;
+			if(optLong.Checked == true) { c = Color.Yellow; }
+			else if(optRun.Checked == true) { c = Color.Red; }
+			lblBR1.ForeColor = c;
+			lblBR2.ForeColor = c;
+			lblBR3.ForeColor = c;
 		}
 
 		/// <summary>

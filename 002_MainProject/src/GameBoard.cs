@@ -443,7 +443,7 @@ namespace MainProject
                         valid = false;
                         ServerDown = true;
                     }
-                    if (memberId == null || memberId == DBNull.Value)
+                    if (valid && (memberId == null || memberId == DBNull.Value))
                     {
                         MessageBox.Show(this, "User name does not exist. Game will proceed in offline mode.", "PLB", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         valid = false;
@@ -539,6 +539,95 @@ namespace MainProject
             ScrollBoard.BorderColor = Color.DarkSlateGray;
             pnlMsg.Controls.Add(ScrollBoard);
             ScrollBoard.Text = "Welcome " + Global.MemberName;
+        }
+
+        /// <summary>
+        /// OFFLINE GAME: a game against the computer. The user chooses the teams and his side on
+        /// GameStart, which then calls StartGame.
+        /// </summary>
+        public void SinglePlayerGame()
+        {
+            SinglePlayer = true;
+            LongRoad = false;
+            Classic = false;
+            Promotional = false;
+            ctlMnu.Visible = false;
+            ctlGS.Visible = true;
+        }
+
+        /// <summary>
+        /// Sets up and starts a game against the computer: both teams loaded, their pitchers set,
+        /// the user's side (home when userHome) at the bat or on the mound, and t1 running.
+        /// </summary>
+        internal void StartGame(int visitor, string visitorName, int home, string homeName, bool userHome)
+        {
+            GameOver = false;
+            Inning = 1;
+            Outs = 0;
+            Balls = 0;
+            Strikes = 0;
+            R1 = 0; R2 = 0; R3 = 0;
+            Runs = 0;
+            RunsAtbat = 0;
+            RBI = 0;
+            HomeScore = 0;
+            VisitorScore = 0;
+            HR = 0; SOS = 0; SOSctr = 0; GS = 0; DP = 0;
+            vctr = 1;
+            hctr = 1;
+            ClearScoreboard(true);
+            lblBalls.Text = "0";
+            lblStrikes.Text = "0";
+            pbe = null;
+            dsLog.GameLogMy.Clear();
+            CurrentLogRow = 0;
+
+            VisitorTeam = visitor;
+            HomeTeam = home;
+            lblV.Text = visitorName;
+            lblVisitorName.Text = visitorName;
+            lblH.Text = homeName;
+            if (userHome) { optH.Checked = true; }
+            else { optV.Checked = true; }
+
+            ctlPBP = new PlayByPlay();
+            ctlPBP.Dock = DockStyle.Fill;
+            pnlScreen.Controls.Add(ctlPBP);
+            ctlGS.Visible = false;
+            sd = new MySqlData(grdHome, grdVisitors);
+
+            dsV.PlayersMy.Clear();
+            taB.FillTeam(dsV.PlayersMy, VisitorTeam);
+            grdVisitors.SaveExcel(Application.StartupPath + "\\Box.xls", "V", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
+            grdScoreV.LoadExcel(Application.StartupPath + "\\Box.xls", "V", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
+            taP.FillTeam(dsV.PitchersMy, VisitorTeam);
+            grdVisitorsP.SaveExcel(Application.StartupPath + "\\Box.xls", "VP", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
+            grdScorePV.LoadExcel(Application.StartupPath + "\\Box.xls", "VP", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
+            LoadVisitorTeam();
+            dsH.PlayersMy.Clear();
+            taB.FillTeam(dsH.PlayersMy, HomeTeam);
+            taP.FillTeam(dsH.PitchersMy, HomeTeam);
+            LoadHomeTeam();
+            SetPitcherV();
+
+            btnPinchV.Visible = true;
+            btnLineupV.Visible = true;
+            btnChangePitcherV.Visible = true;
+            btnBoxScoreV.Visible = true;
+            btnPinchH.Visible = true;
+            btnLineupH.Visible = true;
+            btnChangePitcherH.Visible = true;
+            btnBoxScoreH.Visible = true;
+            btnB.Visible = optH.Checked;
+            btnP.Visible = optH.Checked;
+            btnBV.Visible = optV.Checked;
+            btnPV.Visible = optV.Checked;
+
+            GameStarted = true;
+            optVUP.Checked = true;
+            AfterInningEnd(optVUP, EventArgs.Empty);
+            ScrollBoard.StartScroll(Inning);
+            t1.Enabled = true;
         }
 
         private void FormLoad(object sender, EventArgs e) {
@@ -643,6 +732,26 @@ namespace MainProject
             }
             
             t1.Enabled = true;
+        }
+        /// <summary>
+        /// PITCH: the fielding side's button. The result comes back through the log and PingLog,
+        /// which shows the button again.
+        /// </summary>
+        private void OnPlayBall(object sender, EventArgs e)
+        {
+            btnP.Visible = false;
+            btnPV.Visible = false;
+            PitchTheBall();
+        }
+
+        /// <summary>
+        /// BAT: against the computer the pitch is thrown at once, the computer choosing it.
+        /// </summary>
+        private void OnBatterUp(object sender, EventArgs e)
+        {
+            btnB.Visible = false;
+            btnBV.Visible = false;
+            if (SinglePlayer) { PitchTheBall(); }
         }
         private bool VerifyLineups()
         {
