@@ -639,13 +639,8 @@ namespace MainProject
 							}
 						}
 					}
-					// When the game is over, the bases are left as they were and the game ends at
-					// once.
-					if(GameOver)
-					{
-						EndGame();
-					}
-					else
+					// When the game is over, the bases are left as they were; the game ends below.
+					if(!GameOver)
 					{
 						R1 = Convert.ToInt32(grdLog[CurrentLogRow,"R1"]);
 						R2 = Convert.ToInt32(grdLog[CurrentLogRow,"R2"]);

@@ -569,6 +569,7 @@ namespace MainProject
             }
             else if (optH.Checked && optHUP.Checked)
             {
+                Row = grdV.Row;
                 if (Global.WalksInRow == 3)
                 {
                     PitChange = true;

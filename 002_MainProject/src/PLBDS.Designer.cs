@@ -375,7 +375,7 @@ namespace MainProject {
                 this.columnBatter.AllowDBNull = false;
                 this.columnRunner.AllowDBNull = false;
                 this.columnNarrative.AllowDBNull = false;
-                this.columnNarrative.MaxLength = 255;
+                this.columnNarrative.MaxLength = 65535;
                 this.columnR1.AllowDBNull = false;
                 this.columnR2.AllowDBNull = false;
                 this.columnR3.AllowDBNull = false;
