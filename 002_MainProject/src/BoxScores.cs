@@ -267,7 +267,8 @@ namespace MainProject
         /// </summary>
         private void OnExit(object sender, EventArgs e)
         {
-            Close();
+            // The link still handles its own mouse-up after Click, so the panel closes after that.
+            BeginInvoke(new MethodInvoker(Close));
         }
 	}
 }

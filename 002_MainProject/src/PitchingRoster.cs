@@ -118,9 +118,10 @@ namespace MainProject {
                         else {
                             frm.grdVisitorsP[i, "BattingOrder"] = 0;
                         }
-                        // The Player cell holds a row index into the matching position-player
-                        // grid, so the same player is also taken out of that batting order.
-                        frm.grdVisitors[(int)frm.grdVisitorsP[i, "Player"], "BattingOrder"] = 0;
+                        // The Player cell holds the pitcher's player key; his row in the
+                        // position-player grid is found by that key, and he is also taken out of
+                        // that batting order.
+                        frm.grdVisitors[frm.FindPlayerRowV(Convert.ToInt32(frm.grdVisitorsP[i, "Player"])), "BattingOrder"] = 0;
                         break;
                     }
                 }
@@ -137,7 +138,7 @@ namespace MainProject {
                         else {
                             frm.grdHomeP[k, "BattingOrder"] = 0;
                         }
-                        frm.grdHome[(int)frm.grdHomeP[k, "Player"], "BattingOrder"] = 0;
+                        frm.grdHome[frm.FindPlayerRowH(Convert.ToInt32(frm.grdHomeP[k, "Player"])), "BattingOrder"] = 0;
                         break;
                     }
                 }
@@ -147,7 +148,8 @@ namespace MainProject {
         }
 
         private void OnExit(object sender, System.EventArgs e) {
-            Close();
+            // The link still handles its own mouse-up after Click, so the panel closes after that.
+            BeginInvoke(new MethodInvoker(Close));
         }
 
         private void LoadGrid() {

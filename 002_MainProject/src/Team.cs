@@ -48,10 +48,11 @@ namespace MainProject
 				}
 
 				// DoDragDrop blocks until the drop ends, so grdSrc names this grid only for the
-				// length of the drag and is cleared right after.
+				// length of the drag and is cleared right after. A Move result means the drop put
+				// the batter in the game, so the rows are rebuilt.
 				Global.grdSrc = grdB;
 				grdB.Select(r,0,r,grdB.Cols.Count - 1,false);
-				grdB.DoDragDrop(grdB.Clip,DragDropEffects.Move);
+				if (grdB.DoDragDrop(grdB.Clip,DragDropEffects.Move) == DragDropEffects.Move) { LoadGrid(); }
 				Global.grdSrc = null;
 			}
 		}
@@ -125,8 +126,8 @@ namespace MainProject
 		}
 		private void OnExit(object sender, System.EventArgs e)
 		{
-					
-			Close();
+			// The link still handles its own mouse-up after Click, so the panel closes after that.
+			BeginInvoke(new MethodInvoker(Close));
 		}
 		private void LoadGrid()
 		{
