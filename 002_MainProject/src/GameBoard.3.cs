@@ -523,6 +523,7 @@ namespace MainProject
 								grdScorePV.LoadExcel(Application.StartupPath + "\\Box.xls", "VP", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
 
 								LoadVisitorTeam();
+								SetPitcherV();
 								// Rebuilt so that it uses the grids just reloaded.
 								sd = new MySqlData(grdHome, grdVisitors);
 								btnPinchV.Visible = true;
@@ -596,6 +597,7 @@ namespace MainProject
 								taP.FillTeam(dsH.PitchersMy, HomeTeam);
 
 								LoadHomeTeam();
+								SetPitcherH();
 								sd = new MySqlData(grdHome, grdVisitors);
 								btnBoxScoreH.Visible = true;
 
@@ -735,6 +737,163 @@ namespace MainProject
 				MeTx = false;
 				t1.Enabled = true;
 			}
+		}
+
+		/// <summary>
+		/// HEAD - HEAD LIVE: posts a public challenge with the member's team and waits for a
+		/// visitor as the home side. The matchup's key is the game; the visitor's team row comes
+		/// through PingLog, which then shows SET LINEUP.
+		/// </summary>
+		public void PostGame()
+		{
+			MainProject.PLBDSTableAdapters.GameMatchupsTableAdapter taGM = new MainProject.PLBDSTableAdapters.GameMatchupsTableAdapter();
+			Game = Convert.ToInt32(taGM.AddMatchup(Global.Member, Global.MemberName, Global.Member, TeamName, 0, DateTime.Now));
+			HomeTeam = Global.Member;
+			VisitorTeam = 0;
+			Opp = 0;
+			lblH.Text = TeamName;
+			lblV.Text = "";
+			lblVisitorName.Text = "";
+			HeadToHead(true);
+		}
+
+		/// <summary>
+		/// Joins a challenge picked in AvailableGames as the visitor, who sets his lineup first.
+		/// </summary>
+		public void JoinGame()
+		{
+			AvailableGames ag = new AvailableGames(Global.Member);
+			ag.ShowDialog(this);
+			if (ag.ReturnValue == "")
+				return;
+
+			// key*member*member name*team name*team
+			string[] pick = ag.ReturnValue.Split('*');
+			Game = int.Parse(pick[0]);
+			Opp = int.Parse(pick[1]);
+			OppName = pick[2];
+			HomeTeam = int.Parse(pick[4]);
+			VisitorTeam = Global.Member;
+			lblH.Text = pick[3];
+			lblV.Text = TeamName;
+			lblVisitorName.Text = TeamName;
+			MainProject.PLBDSTableAdapters.GameMatchupsTableAdapter taGM = new MainProject.PLBDSTableAdapters.GameMatchupsTableAdapter();
+			taGM.JoinGame(Global.Member, Global.MemberName, VisitorTeam, TeamName, Game);
+			HeadToHead(false);
+			btnSetLineupV.Visible = true;
+		}
+
+		/// <summary>
+		/// Resumes a game in progress picked in Continue: its whole log is replayed (Replay skips the
+		/// fireworks and runner labels), then play goes on with the engine resumed on the bases.
+		/// </summary>
+		public void ContinueGame()
+		{
+			Continue c = new Continue(Global.Member);
+			c.ShowDialog(this);
+			if (c.ReturnValue == "")
+				return;
+
+			// key*team*team name*member*member name*invitee*invitee name*invitee team*its name
+			string[] pick = c.ReturnValue.Split('*');
+			bool home = int.Parse(pick[3]) == Global.Member;
+			Game = int.Parse(pick[0]);
+			HomeTeam = int.Parse(pick[1]);
+			VisitorTeam = int.Parse(pick[7]);
+			Opp = home ? VisitorTeam : HomeTeam;
+			OppName = home ? pick[6] : pick[4];
+			lblH.Text = pick[2];
+			lblV.Text = pick[8];
+			lblVisitorName.Text = pick[8];
+			HeadToHead(home);
+
+			Replay = true;
+			taLog.FillResult(dsLog.GameLogMy, 0, Game);
+			CurrentLogPK = sd.PingGameLog(Game);
+			PingLog(t1, EventArgs.Empty);
+			Replay = false;
+			// The replay leaves the buttons of past turns; the last row says whose turn it is: after
+			// a batting choice the fielding side's PITCH, otherwise the batting side's BAT.
+			btnB.Visible = false;
+			btnBV.Visible = false;
+			btnP.Visible = false;
+			btnPV.Visible = false;
+			bool fielding = (optH.Checked && optVUP.Checked) || (optV.Checked && optHUP.Checked);
+			bool choice = CurrentLogRow > 0 && Convert.ToInt16(grdLog[CurrentLogRow, "SB"]) > 0;
+			if (fielding && choice)
+			{
+				if (optH.Checked) { btnP.Visible = true; }
+				else { btnPV.Visible = true; }
+			}
+			else if (!fielding && !choice)
+			{
+				if (optH.Checked) { btnB.Visible = true; }
+				else { btnBV.Visible = true; }
+			}
+			GameStarted = true;
+			NextBatter(optVUP.Checked ? grdV : grdH, null);
+			pbe = new PBEngine(this, Game, SinglePlayer, R1, R2, R3, League);
+		}
+
+		/// <summary>
+		/// A head-to-head game on this board: the play-by-play with chat, the member's own team
+		/// loaded on his side (home when userHome) and t1 reading the game's log. The visitors bat
+		/// first, so the visitor gets the batting panel and the home side the pitching panel.
+		/// </summary>
+		private void HeadToHead(bool userHome)
+		{
+			SinglePlayer = false;
+			LongRoad = false;
+			Classic = false;
+			Promotional = false;
+			NewGame();
+			CurrentLogPK = 0;
+			if (userHome) { optH.Checked = true; }
+			else { optV.Checked = true; }
+
+			ctlPBP = new PlayByPlay(this, Global.Member, Global.MemberName);
+			ctlPBP.Dock = DockStyle.Fill;
+			pnlScreen.Controls.Add(ctlPBP);
+			ctlMnu.Visible = false;
+			sd = new MySqlData(grdHome, grdVisitors);
+
+			dsV.PlayersMy.Clear();
+			dsH.PlayersMy.Clear();
+			if (userHome)
+			{
+				taB.FillTeam(dsH.PlayersMy, HomeTeam);
+				taP.FillTeam(dsH.PitchersMy, HomeTeam);
+				LoadHomeTeam();
+				btnPinchH.Visible = true;
+				btnLineupH.Visible = true;
+				btnChangePitcherH.Visible = true;
+				btnBoxScoreH.Visible = true;
+			}
+			else
+			{
+				taB.FillTeam(dsV.PlayersMy, VisitorTeam);
+				grdVisitors.SaveExcel(Application.StartupPath + "\\Box.xls", "V", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
+				grdScoreV.LoadExcel(Application.StartupPath + "\\Box.xls", "V", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
+				taP.FillTeam(dsV.PitchersMy, VisitorTeam);
+				grdVisitorsP.SaveExcel(Application.StartupPath + "\\Box.xls", "VP", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
+				grdScorePV.LoadExcel(Application.StartupPath + "\\Box.xls", "VP", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
+				LoadVisitorTeam();
+				SetPitcherV();
+				btnPinchV.Visible = true;
+				btnLineupV.Visible = true;
+				btnChangePitcherV.Visible = true;
+				btnBoxScoreV.Visible = true;
+			}
+			optVUP.Checked = true;
+			if (userHome) { SetPitcherH(); }
+			// BAT shows once both lineups are in, PITCH once the batting choice is.
+			btnB.Visible = false;
+			btnBV.Visible = false;
+			btnP.Visible = false;
+			btnPV.Visible = false;
+			pnlB.Visible = !userHome;
+			pnlP.Visible = userHome;
+			t1.Enabled = true;
 		}
 
 		private void OnDragOver(System.Object s, DragEventArgs e)

@@ -556,10 +556,9 @@ namespace MainProject
         }
 
         /// <summary>
-        /// Sets up and starts a game against the computer: both teams loaded, their pitchers set,
-        /// the user's side (home when userHome) at the bat or on the mound, and t1 running.
+        /// A new game's score, count, bases and log, for StartGame and the head-to-head games.
         /// </summary>
-        internal void StartGame(int visitor, string visitorName, int home, string homeName, bool userHome)
+        private void NewGame()
         {
             GameOver = false;
             Inning = 1;
@@ -581,6 +580,15 @@ namespace MainProject
             pbe = null;
             dsLog.GameLogMy.Clear();
             CurrentLogRow = 0;
+        }
+
+        /// <summary>
+        /// Sets up and starts a game against the computer: both teams loaded, their pitchers set,
+        /// the user's side (home when userHome) at the bat or on the mound, and t1 running.
+        /// </summary>
+        internal void StartGame(int visitor, string visitorName, int home, string homeName, bool userHome)
+        {
+            NewGame();
 
             VisitorTeam = visitor;
             HomeTeam = home;
@@ -745,13 +753,33 @@ namespace MainProject
         }
 
         /// <summary>
-        /// BAT: against the computer the pitch is thrown at once, the computer choosing it.
+        /// BAT: against the computer the pitch is thrown at once, the computer choosing it. Head to
+        /// head the batting choice goes to the other side through the log, as the row PingLog
+        /// decodes by its SB: 1 swing, 2 bunt 1st, 3 bunt 3rd, 4 auto, 5 take; R1-R3 each runner's
+        /// lead (0 normal, 1 long lead, 2 running); O -1 for quick play.
         /// </summary>
         private void OnBatterUp(object sender, EventArgs e)
         {
             btnB.Visible = false;
             btnBV.Visible = false;
             if (SinglePlayer) { PitchTheBall(); }
+            else
+            {
+                int sb = 5;
+                if (optSwing.Checked) { sb = 1; }
+                else if (optBunt1.Checked) { sb = 2; }
+                else if (optBunt3.Checked) { sb = 3; }
+                else if (optAuto.Checked) { sb = 4; }
+
+                C1FlexGrid grd = optVUP.Checked ? grdV : grdH;
+                MeTx = true;
+                taLog.AddResult(Game, optVUP.Checked ? VisitorTeam : HomeTeam, Inning, (int)grd[grd.Row, "PriKey"], 0,
+                    " " + grd[grd.Row, "LName"] + " steps in.",
+                    lblBR1.ForeColor == Color.Red ? 2 : lblBR1.ForeColor == Color.Yellow ? 1 : 0,
+                    lblBR2.ForeColor == Color.Red ? 2 : lblBR2.ForeColor == Color.Yellow ? 1 : 0,
+                    lblBR3.ForeColor == Color.Red ? 2 : lblBR3.ForeColor == Color.Yellow ? 1 : 0,
+                    0, 0, 0, 0, 0, 0, 0, 0, sb, chkQ.Checked ? -1 : 0);
+            }
         }
         private bool VerifyLineups()
         {

@@ -17,6 +17,8 @@ namespace MainProject
         private LinkLabel btnCS;
         private LinkLabel btnSG;
         private LinkLabel btnLR;
+        private LinkLabel btnJG;
+        private LinkLabel btnCG;
         private PanelEx panelEx1;
         private ImageList imgBC;
         private ImageList imgJoin;
@@ -54,6 +56,8 @@ namespace MainProject
             this.btnLR = new System.Windows.Forms.LinkLabel();
             this.btnSP = new System.Windows.Forms.LinkLabel();
             this.btnCS = new System.Windows.Forms.LinkLabel();
+            this.btnJG = new System.Windows.Forms.LinkLabel();
+            this.btnCG = new System.Windows.Forms.LinkLabel();
             this.panelEx1 = new DevComponents.DotNetBar.PanelEx();
             this.imgPost = new System.Windows.Forms.ImageList(this.components);
             this.imgBC = new System.Windows.Forms.ImageList(this.components);
@@ -69,6 +73,8 @@ namespace MainProject
             this.pnlScreen.Controls.Add(this.btnLR);
             this.pnlScreen.Controls.Add(this.btnSP);
             this.pnlScreen.Controls.Add(this.btnCS);
+            this.pnlScreen.Controls.Add(this.btnJG);
+            this.pnlScreen.Controls.Add(this.btnCG);
             this.pnlScreen.Controls.Add(this.panelEx1);
             this.pnlScreen.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlScreen.Location = new System.Drawing.Point(0, 0);
@@ -157,6 +163,42 @@ namespace MainProject
             this.btnCS.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
             this.btnCS.Click += new System.EventHandler(this.CSGame);
             this.btnCS.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ButtonMouseDown);
+            // btnJG
+            this.btnJG.ActiveLinkColor = System.Drawing.Color.Gold;
+            this.btnJG.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnJG.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnJG.ForeColor = System.Drawing.Color.White;
+            this.btnJG.ImageIndex = 0;
+            this.btnJG.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;
+            this.btnJG.LinkColor = System.Drawing.Color.White;
+            this.btnJG.Location = new System.Drawing.Point(2, 104);
+            this.btnJG.Name = "btnJG";
+            this.btnJG.Size = new System.Drawing.Size(145, 17);
+            this.btnJG.TabIndex = 434;
+            this.btnJG.TabStop = true;
+            this.btnJG.Text = "JOIN  LIVE  GAME";
+            this.btnJG.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnJG.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
+            this.btnJG.Click += new System.EventHandler(this.HHGame);
+            this.btnJG.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ButtonMouseDown);
+            // btnCG
+            this.btnCG.ActiveLinkColor = System.Drawing.Color.Gold;
+            this.btnCG.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnCG.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnCG.ForeColor = System.Drawing.Color.White;
+            this.btnCG.ImageIndex = 0;
+            this.btnCG.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;
+            this.btnCG.LinkColor = System.Drawing.Color.White;
+            this.btnCG.Location = new System.Drawing.Point(2, 125);
+            this.btnCG.Name = "btnCG";
+            this.btnCG.Size = new System.Drawing.Size(145, 17);
+            this.btnCG.TabIndex = 435;
+            this.btnCG.TabStop = true;
+            this.btnCG.Text = "CONTINUE  GAME";
+            this.btnCG.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnCG.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
+            this.btnCG.Click += new System.EventHandler(this.HHGame);
+            this.btnCG.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ButtonMouseDown);
             // panelEx1
             this.panelEx1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.panelEx1.CanvasColor = System.Drawing.SystemColors.Control;

@@ -252,10 +252,10 @@ namespace MainProject
 			err = 0;
 			narrative = "";
 
-			// The batting and fielding grids are swapped only when the team at bat changes. The
-			// base-state maps are cleared then, because they are keyed by player and only cover
-			// one team's half-inning.
-			if(tm != Team)
+			// The batting and fielding grids are set when the team at bat changes. The base-state
+			// maps are cleared then and at a new inning, because they are keyed by player and only
+			// cover one team's half-inning (head to head an engine only pitches to one team).
+			if(tm != Team || inn != Inning)
 			{
 				if (VisitorUp)
 				{
