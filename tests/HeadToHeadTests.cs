@@ -92,16 +92,6 @@ namespace MainProject.Tests
 			watch.Dispose();
 		}
 
-		/// <summary>
-		/// Stands in for SET LINEUP (issue 9) until it lands: the side's team row (HalfInning 0, O 0)
-		/// that the other side's PingLog loads, posted as this board's own (MeTx).
-		/// </summary>
-		static void PostTeamRow(GameBoard gb, int team, string narrative)
-		{
-			H.Set(gb, "MeTx", true);
-			new GameLogMyTableAdapter().AddResult(H.Get<int>(gb, "Game"), team, 0, 0, 0, narrative, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0);
-		}
-
 		void Ping()
 		{
 			As(home);
@@ -130,7 +120,7 @@ namespace MainProject.Tests
 			Assert.Equal(game, H.Get<int>(visitor, "Game"));
 			Assert.Equal(2, visitor.Opponent);
 			Assert.Equal(10, H.Get<C1FlexGrid>(visitor, "grdV").Rows.Count);
-			PostTeamRow(visitor, 4, "1Upper Deck Sox lineup set.");
+			H.Click(H.Get<Control>(visitor, "btnSetLineupV"));
 			Ping();
 			Assert.Equal("Upper Deck Sox", H.Get<Label>(home, "lblV").Text);
 			Assert.Equal(4, home.Opponent);
@@ -138,7 +128,8 @@ namespace MainProject.Tests
 			Assert.True(H.Get<Control>(home, "btnSetLineupH").Visible);
 			Assert.False(H.Get<Control>(visitor, "btnBV").Visible);
 
-			PostTeamRow(home, 2, "2Grandstand Giants lineup set.");
+			As(home);
+			H.Click(H.Get<Control>(home, "btnSetLineupH"));
 			Ping();
 			Assert.Equal(10, H.Get<C1FlexGrid>(visitor, "grdH").Rows.Count);
 			Assert.True(H.Get<Control>(visitor, "btnBV").Visible);
