@@ -131,6 +131,94 @@ namespace MainProject
 
         }
 
+        /// <summary>
+        /// THE LONG ROAD: the member's team against one of the computer teams his level opens
+        /// (LeagueAmateur). A member's team number is his member id. EndGame settles the game.
+        /// </summary>
+        public void LongRoadGame()
+        {
+            LeagueAmateur la = new LeagueAmateur(PlayLevel);
+            la.ShowDialog();
+            // "name*team*homeflag", or empty when the window was closed.
+            if (la.ReturnValue == "") { return; }
+            string[] s = la.ReturnValue.Split('*');
+
+            SinglePlayer = true;
+            LongRoad = true;
+            Classic = false;
+            Promotional = false;
+            ctlMnu.Visible = false;
+            if (s[2] == "1")
+            {
+                StartGame(int.Parse(s[1]), s[0], Global.Member, TeamName, true);
+            }
+            else
+            {
+                StartGame(Global.Member, TeamName, int.Parse(s[1]), s[0], false);
+            }
+        }
+
+        /// <summary>
+        /// CLASSIC SERIES: 1975 or 1969 (ClassicSeriesIntro), then the member's open series of that
+        /// year (tSeries) shown in ClassicSeries, which returns who controls which team, the side
+        /// the first-named team (hfa) takes in this game and the wager. EndGame records the game.
+        /// </summary>
+        public void ClassicSeriesGame()
+        {
+            string hfan, otn;
+            ClassicSeriesIntro csi = new ClassicSeriesIntro(PlayLevel);
+            csi.ShowDialog();
+            if (csi.ReturnValue == "") { return; }
+            yr = csi.ReturnValue;
+            if (yr == "75")
+            {
+                hfa = 10004;
+                hfan = "Boston";
+                otn = "Cincinnati";
+            }
+            else
+            {
+                hfa = 10005;
+                hfan = "Orioles";
+                otn = "Mets";
+            }
+
+            tSeries = taSeries.GetSeries(hfa, Global.Member);
+            ClassicSeries cs;
+            if (tSeries.Rows.Count == 0)
+            {
+                cs = new ClassicSeries("0", yr, 0, 0, -1);
+            }
+            else
+            {
+                cs = new ClassicSeries(Convert.ToString(tSeries.Rows[0]["Scores"]), yr, Convert.ToInt32(tSeries.Rows[0]["HFAWins"]), Convert.ToInt32(tSeries.Rows[0]["OWins"]), Convert.ToInt32(tSeries.Rows[0]["HFAPlayer"]));
+            }
+            cs.ShowDialog();
+            // "hfaController*hfaTeam*otController*otTeam*hfahome*wager"; a controller is the
+            // member's name or "Computer", who counts as player 0.
+            if (cs.ReturnValue == "") { return; }
+            string[] s = cs.ReturnValue.Split('*');
+            hfap = s[0] == Global.MemberName ? Global.Member : 0;
+            hfa = int.Parse(s[1]);
+            op = s[2] == Global.MemberName ? Global.Member : 0;
+            ot = int.Parse(s[3]);
+            Wager = s[5];
+
+            SinglePlayer = true;
+            LongRoad = false;
+            Classic = true;
+            Promotional = false;
+            ctlMnu.Visible = false;
+            if (s[4] == "True")
+            {
+                StartGame(ot, otn, hfa, hfan, hfap == Global.Member);
+            }
+            else
+            {
+                StartGame(hfa, hfan, ot, otn, op == Global.Member);
+            }
+        }
+
         private void NextBatter(object s, C1.Win.C1FlexGrid.RangeEventArgs e)
         {
             if (!Skip && GameStarted)
