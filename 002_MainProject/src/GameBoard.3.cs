@@ -861,9 +861,7 @@ namespace MainProject
 			dsH.PlayersMy.Clear();
 			if (userHome)
 			{
-				taB.FillTeam(dsH.PlayersMy, HomeTeam);
-				taP.FillTeam(dsH.PitchersMy, HomeTeam);
-				LoadHomeTeam();
+				FillHomeTeam();
 				btnPinchH.Visible = true;
 				btnLineupH.Visible = true;
 				btnChangePitcherH.Visible = true;
@@ -871,13 +869,7 @@ namespace MainProject
 			}
 			else
 			{
-				taB.FillTeam(dsV.PlayersMy, VisitorTeam);
-				grdVisitors.SaveExcel(Application.StartupPath + "\\Box.xls", "V", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
-				grdScoreV.LoadExcel(Application.StartupPath + "\\Box.xls", "V", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
-				taP.FillTeam(dsV.PitchersMy, VisitorTeam);
-				grdVisitorsP.SaveExcel(Application.StartupPath + "\\Box.xls", "VP", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
-				grdScorePV.LoadExcel(Application.StartupPath + "\\Box.xls", "VP", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
-				LoadVisitorTeam();
+				FillVisitorTeam();
 				SetPitcherV();
 				btnPinchV.Visible = true;
 				btnLineupV.Visible = true;

@@ -583,6 +583,33 @@ namespace MainProject
         }
 
         /// <summary>
+        /// Loads the visitors' players and pitchers, copies them into the score grids through
+        /// Box.xls as PingLog does, and builds their lineup card.
+        /// </summary>
+        private void FillVisitorTeam()
+        {
+            dsV.PlayersMy.Clear();
+            taB.FillTeam(dsV.PlayersMy, VisitorTeam);
+            grdVisitors.SaveExcel(Application.StartupPath + "\\Box.xls", "V", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
+            grdScoreV.LoadExcel(Application.StartupPath + "\\Box.xls", "V", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
+            taP.FillTeam(dsV.PitchersMy, VisitorTeam);
+            grdVisitorsP.SaveExcel(Application.StartupPath + "\\Box.xls", "VP", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
+            grdScorePV.LoadExcel(Application.StartupPath + "\\Box.xls", "VP", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
+            LoadVisitorTeam();
+        }
+
+        /// <summary>
+        /// Loads the home team's players and pitchers and builds its lineup card.
+        /// </summary>
+        private void FillHomeTeam()
+        {
+            dsH.PlayersMy.Clear();
+            taB.FillTeam(dsH.PlayersMy, HomeTeam);
+            taP.FillTeam(dsH.PitchersMy, HomeTeam);
+            LoadHomeTeam();
+        }
+
+        /// <summary>
         /// Sets up and starts a game against the computer: both teams loaded, their pitchers set,
         /// the user's side (home when userHome) at the bat or on the mound, and t1 running.
         /// </summary>
@@ -604,18 +631,8 @@ namespace MainProject
             ctlGS.Visible = false;
             sd = new MySqlData(grdHome, grdVisitors);
 
-            dsV.PlayersMy.Clear();
-            taB.FillTeam(dsV.PlayersMy, VisitorTeam);
-            grdVisitors.SaveExcel(Application.StartupPath + "\\Box.xls", "V", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
-            grdScoreV.LoadExcel(Application.StartupPath + "\\Box.xls", "V", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
-            taP.FillTeam(dsV.PitchersMy, VisitorTeam);
-            grdVisitorsP.SaveExcel(Application.StartupPath + "\\Box.xls", "VP", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
-            grdScorePV.LoadExcel(Application.StartupPath + "\\Box.xls", "VP", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
-            LoadVisitorTeam();
-            dsH.PlayersMy.Clear();
-            taB.FillTeam(dsH.PlayersMy, HomeTeam);
-            taP.FillTeam(dsH.PitchersMy, HomeTeam);
-            LoadHomeTeam();
+            FillVisitorTeam();
+            FillHomeTeam();
             SetPitcherV();
 
             btnPinchV.Visible = true;
