@@ -196,73 +196,58 @@ namespace MainProject
 		//Version 2.0.2.0 Ends Here
 
 		/// <summary>
-		/// Builds the visitors' lineup card grdV from grdVisitors, batting order 1 to 9, in the
-		/// layout PinchHitAI pastes, and zeroes the game's columns of the box-score grids copied
-		/// from the season figures (a pitcher's Average holds his innings, "0.0").
+		/// Builds the visitors' lineup card grdV from grdVisitors (see LoadLineup).
 		/// </summary>
 		private void LoadVisitorTeam()
 		{
-			int r, c;
-			grdV.Rows.Count = 1;
-			for(int b = 1; b <= 9; b++)
-			{
-				for(r = 1; r < grdVisitors.Rows.Count; r++)
-				{
-					if(Convert.ToInt32(grdVisitors[r,"BattingOrder"]) == b)
-					{
-						grdV.AddItem(b + "\t" + grdVisitors[r,"PriKey"] + "\t" + grdVisitors[r,"LName"] + "\t" + grdVisitors[r,"FieldPosition"] + "\t" +
-							grdVisitors[r,"Bats"] + "\t\t" + grdVisitors[r,"Average"] + "\t\t" + grdVisitors[r,"HRs"] + "\t\t\t\t\t\t" +
-							grdVisitors[r,"Speed"] + "\t" + grdVisitors[r,"E3"]);
-					}
-				}
-			}
-			for(r = 1; r < grdScoreV.Rows.Count; r++)
-			{
-				for(c = 9; c < 19; c++) { grdScoreV[r,c] = 0; }
-			}
-			for(r = 1; r < grdScorePV.Rows.Count; r++)
-			{
-				grdScorePV[r,"Average"] = "0.0";
-				for(c = 9; c < 19; c++) { grdScorePV[r,c] = 0; }
-			}
-			grdV.Row = 1;
+			LoadLineup(grdVisitors, grdV, grdScoreV, grdScorePV);
 		}
 
 		/// <summary>
-		/// The home side of LoadVisitorTeam. The home grids are copied into their box-score grids
-		/// here, through Box.xls as for the visitors.
+		/// Builds the home lineup card grdH from grdHome (see LoadLineup). The home grids are copied
+		/// into their box-score grids here, through Box.xls as PingLog does it for the visitors.
 		/// </summary>
 		private void LoadHomeTeam()
 		{
-			int r, c;
 			grdHome.SaveExcel(Application.StartupPath + "\\Box.xls", "H", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
 			grdScoreH.LoadExcel(Application.StartupPath + "\\Box.xls", "H", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
 			grdHomeP.SaveExcel(Application.StartupPath + "\\Box.xls", "HP", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
 			grdScorePH.LoadExcel(Application.StartupPath + "\\Box.xls", "HP", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
-			grdH.Rows.Count = 1;
+			LoadLineup(grdHome, grdH, grdScoreH, grdScorePH);
+			lblHomeName.Text = lblH.Text;
+		}
+
+		/// <summary>
+		/// Builds a lineup card from its team's players, batting order 1 to 9, in the layout
+		/// PinchHitAI pastes, and zeroes the game's columns of the box-score grids copied from the
+		/// season figures (a pitcher's Average holds his innings, "0.0").
+		/// </summary>
+		private void LoadLineup(C1FlexGrid team, C1FlexGrid card, C1FlexGrid score, C1FlexGrid scoreP)
+		{
+			int r, c;
+			card.Rows.Count = 1;
 			for(int b = 1; b <= 9; b++)
 			{
-				for(r = 1; r < grdHome.Rows.Count; r++)
+				for(r = 1; r < team.Rows.Count; r++)
 				{
-					if(Convert.ToInt32(grdHome[r,"BattingOrder"]) == b)
+					if(Convert.ToInt32(team[r,"BattingOrder"]) == b)
 					{
-						grdH.AddItem(b + "\t" + grdHome[r,"PriKey"] + "\t" + grdHome[r,"LName"] + "\t" + grdHome[r,"FieldPosition"] + "\t" +
-							grdHome[r,"Bats"] + "\t\t" + grdHome[r,"Average"] + "\t\t" + grdHome[r,"HRs"] + "\t\t\t\t\t\t" +
-							grdHome[r,"Speed"] + "\t" + grdHome[r,"E3"]);
+						card.AddItem(b + "\t" + team[r,"PriKey"] + "\t" + team[r,"LName"] + "\t" + team[r,"FieldPosition"] + "\t" +
+							team[r,"Bats"] + "\t\t" + team[r,"Average"] + "\t\t" + team[r,"HRs"] + "\t\t\t\t\t\t" +
+							team[r,"Speed"] + "\t" + team[r,"E3"]);
 					}
 				}
 			}
-			for(r = 1; r < grdScoreH.Rows.Count; r++)
+			for(r = 1; r < score.Rows.Count; r++)
 			{
-				for(c = 9; c < 19; c++) { grdScoreH[r,c] = 0; }
+				for(c = 9; c < 19; c++) { score[r,c] = 0; }
 			}
-			for(r = 1; r < grdScorePH.Rows.Count; r++)
+			for(r = 1; r < scoreP.Rows.Count; r++)
 			{
-				grdScorePH[r,"Average"] = "0.0";
-				for(c = 9; c < 19; c++) { grdScorePH[r,c] = 0; }
+				scoreP[r,"Average"] = "0.0";
+				for(c = 9; c < 19; c++) { scoreP[r,c] = 0; }
 			}
-			grdH.Row = 1;
-			lblHomeName.Text = lblH.Text;
+			card.Row = 1;
 		}
 
 		/// <summary>
