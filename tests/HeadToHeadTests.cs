@@ -133,6 +133,7 @@ namespace MainProject.Tests
 			Ping();
 			Assert.Equal(10, H.Get<C1FlexGrid>(visitor, "grdH").Rows.Count);
 			Assert.True(H.Get<Control>(visitor, "btnBV").Visible);
+			Assert.False(H.Get<Control>(home, "btnSetLineupH").Visible);
 		}
 
 		/// <summary>
@@ -219,6 +220,45 @@ namespace MainProject.Tests
 			ds.EnforceConstraints = false;
 			ta.Fill(ds.GameMatchups);
 			Assert.False(ds.GameMatchups.FindByPriKey(game).IsCompletedNull());
+		}
+
+		// The pitcher answers each BAT before the batter's board has read it, so that board reads
+		// the batting choice and the pitch's result in one poll; and a pitch out with no one on base
+		// is turned away in the 1st inning. The game still goes on to its end on both boards.
+		[Fact]
+		public void GameGoesOnAfterAFastPitchAndARefusedPitchOut()
+		{
+			StartGame();
+			H.Get<CheckBox>(visitor, "chkQ1").Checked = true;
+			H.Get<CheckBox>(home, "chkQ1").Checked = true;
+			As(visitor);
+			H.Click(H.Get<Control>(visitor, "btnBV"));
+			As(home);
+			H.PingLog(home);
+			H.Get<RadioButton>(home, "optPitchOut").Checked = true;
+			H.Click(H.Get<Control>(home, "btnP"));
+			Assert.Contains("No one on base for a pitch out.", H.Messages);
+			Assert.True(H.Get<Control>(home, "btnP").Visible);
+			H.Get<RadioButton>(home, "optPitch").Checked = true;
+
+			for (int presses = 0; !H.Get<bool>(home, "GameOver") || !H.Get<bool>(visitor, "GameOver"); presses++)
+			{
+				Assert.True(presses < 3000, "no end after 3000 presses");
+				foreach (Control bat in new Control[] { H.Get<Control>(visitor, "btnBV"), H.Get<Control>(home, "btnB") })
+				{
+					if (bat.Visible)
+					{
+						GameBoard batting = (GameBoard)bat.FindForm(), pitching = batting == home ? visitor : home;
+						As(batting);
+						H.Click(bat);
+						As(pitching);
+						H.PingLog(pitching);
+						break;
+					}
+				}
+				Assert.True(Press(), "neither board shows PITCH or BAT");
+				Assert.Equal(State(home), State(visitor));
+			}
 		}
 
 		[Fact]

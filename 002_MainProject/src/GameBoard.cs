@@ -760,12 +760,16 @@ namespace MainProject
         }
         /// <summary>
         /// PITCH: the fielding side's button. The result comes back through the log and PingLog,
-        /// which shows the button again.
+        /// which shows the button again. A pitch out that PitchTheBall turns away (no one on base,
+        /// or three balls) leaves the button for another choice.
         /// </summary>
         private void OnPlayBall(object sender, EventArgs e)
         {
-            btnP.Visible = false;
-            btnPV.Visible = false;
+            if (!(optPitchOut.Checked && ((R1 == 0 && R2 == 0 && R3 == 0) || Balls == 3)))
+            {
+                btnP.Visible = false;
+                btnPV.Visible = false;
+            }
             PitchTheBall();
         }
 
@@ -789,7 +793,6 @@ namespace MainProject
                 else if (optAuto.Checked) { sb = 4; }
 
                 C1FlexGrid grd = optVUP.Checked ? grdV : grdH;
-                MeTx = true;
                 taLog.AddResult(Game, optVUP.Checked ? VisitorTeam : HomeTeam, Inning, (int)grd[grd.Row, "PriKey"], 0,
                     " " + grd[grd.Row, "LName"] + " steps in.",
                     lblBR1.ForeColor == Color.Red ? 2 : lblBR1.ForeColor == Color.Yellow ? 1 : 0,
