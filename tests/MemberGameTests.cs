@@ -272,5 +272,23 @@ namespace MainProject.Tests
 				foreach (int pk in pitchers) { new PitchersMyTableAdapter().ChangeTeam(0, pk); }
 			}
 		}
+
+		// The draft window's X, clicked as the mouse gives it (button down, then up, which raises
+		// Click before the link's own mouse-up), closes the window and leaves the board running.
+		[Fact]
+		public void DraftWindowClosesThroughItsX()
+		{
+			using (GameBoard gb = H.Start("OK", "skybox", "sky1"))
+			{
+				Selvera.MDIPanel main = H.Get<Selvera.MDIPanel>(gb, "pnlMain");
+				H.Click(H.Get<LinkLabel>(gb, "btnDraft"));
+				LinkLabel x = H.Get<LinkLabel>(main.Controls["PlayerMarket"], "linkLabel2");
+				H.Call(x, "WndProc", Message.Create(x.Handle, 0x201, (IntPtr)1, (IntPtr)0x80005));
+				H.Call(x, "WndProc", Message.Create(x.Handle, 0x202, IntPtr.Zero, (IntPtr)0x80005));
+				Application.DoEvents();
+				Assert.Null(main.Controls["PlayerMarket"]);
+				Assert.False(gb.IsDisposed);
+			}
+		}
 	}
 }

@@ -2476,7 +2476,7 @@ namespace MainProject
             this.lblB9.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.lblB9.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblB9.ForeColor = System.Drawing.Color.White;
-            this.lblB9.Location = new System.Drawing.Point(342, 3);
+            this.lblB9.Location = new System.Drawing.Point(342, 30);
             this.lblB9.Name = "lblB9";
             this.lblB9.Size = new System.Drawing.Size(27, 22);
             this.lblB9.TabIndex = 72;
@@ -2489,7 +2489,7 @@ namespace MainProject
             this.lblT9.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.lblT9.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblT9.ForeColor = System.Drawing.Color.White;
-            this.lblT9.Location = new System.Drawing.Point(342, 30);
+            this.lblT9.Location = new System.Drawing.Point(342, 3);
             this.lblT9.Name = "lblT9";
             this.lblT9.Size = new System.Drawing.Size(27, 22);
             this.lblT9.TabIndex = 71;

@@ -86,7 +86,8 @@ namespace MainProject
 
 		private void OnExit(object sender, System.EventArgs e)
 		{
-			Close();
+			// The link still handles its own mouse-up after Click, so the panel closes after that.
+			BeginInvoke(new MethodInvoker(Close));
 		}
 
 		protected override void Dispose( bool disposing )
