@@ -175,6 +175,26 @@ namespace MainProject.Tests
 			}
 		}
 
+		// Under Mono DoDragDrop can return before the drop is handled: the rosters left open show
+		// the players just dropped as used, so neither can be dragged a second time.
+		[Fact]
+		public void PlayersDroppedOnTheLineupCardShowAsUsedInTheOpenRosters()
+		{
+			using (GameBoard gb = H.Start("ID"))
+			{
+				H.Offline(gb, 11004, 5, true);
+				C1FlexGrid grdH = Grid(gb, "grdH");
+				H.Click(H.Get<LinkLabel>(gb, "btnLineupH"));
+				C1FlexGrid grdB = Grid(Open(gb, "btnPinchH", "Team"), "grdB");
+				C1FlexGrid grdP = Grid(Open(gb, "btnChangePitcherH", "PitchingRoster"), "grdP");
+
+				Drop(grdH, 9, Clip(grdP, "Pettis"));
+				Assert.Same(grdP.Styles["Used"], grdP.Rows[Row(grdP, "Pettis")].Style);
+				Drop(grdH, 6, Clip(grdB, "Mercer"));
+				Assert.Same(grdB.Styles["Used"], grdB.Rows[Row(grdB, "Mercer")].Style);
+			}
+		}
+
 		// A pitcher dropped on the pitching roster leaves the game: his own player row, found by
 		// the roster's Player key, loses its batting order.
 		[Fact]

@@ -72,6 +72,8 @@ namespace MainProject {
                 System.Windows.Forms.DragDropEffects ddE;
                 // DoDragDrop blocks until the drop ends; a Move result means the drop changed the
                 // game board, so the rows are rebuilt here.
+                // Under Mono it can return before the drop is handled; GameBoard.OnDragDrop
+                // rebuilds them then.
                 ddE = grdP.DoDragDrop(grdP.Clip, System.Windows.Forms.DragDropEffects.Move);
 
                 if (ddE == System.Windows.Forms.DragDropEffects.Move) {
@@ -152,7 +154,7 @@ namespace MainProject {
             BeginInvoke(new MethodInvoker(Close));
         }
 
-        private void LoadGrid() {
+        internal void LoadGrid() {
             int PK;
             int i, j;
 

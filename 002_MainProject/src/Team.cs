@@ -49,7 +49,8 @@ namespace MainProject
 
 				// DoDragDrop blocks until the drop ends, so grdSrc names this grid only for the
 				// length of the drag and is cleared right after. A Move result means the drop put
-				// the batter in the game, so the rows are rebuilt.
+				// the batter in the game, so the rows are rebuilt; under Mono DoDragDrop can return
+				// before the drop is handled, so GameBoard.OnDragDrop rebuilds them again.
 				Global.grdSrc = grdB;
 				grdB.Select(r,0,r,grdB.Cols.Count - 1,false);
 				if (grdB.DoDragDrop(grdB.Clip,DragDropEffects.Move) == DragDropEffects.Move) { LoadGrid(); }
@@ -129,7 +130,7 @@ namespace MainProject
 			// The link still handles its own mouse-up after Click, so the panel closes after that.
 			BeginInvoke(new MethodInvoker(Close));
 		}
-		private void LoadGrid()
+		internal void LoadGrid()
 		{
 			// Keeps only the header row so each reload rebuilds the list from scratch.
 			grdB.Rows.Count = 1;
