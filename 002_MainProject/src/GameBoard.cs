@@ -690,6 +690,9 @@ namespace MainProject
             }
             optH.Visible = false;
             optV.Visible = false;
+            // The pitch is taken: PITCH comes back through PingLog.
+            btnP.Visible = false;
+            btnPV.Visible = false;
 
             if (SinglePlayer == true && 
                 (optH.Checked == true && optHUP.Checked == true) || 
@@ -760,16 +763,11 @@ namespace MainProject
         }
         /// <summary>
         /// PITCH: the fielding side's button. The result comes back through the log and PingLog,
-        /// which shows the button again. A pitch out that PitchTheBall turns away (no one on base,
-        /// or three balls) leaves the button for another choice.
+        /// which shows the button again. PitchTheBall hides it once the pitch is taken, so a pitch
+        /// out it turns away (no one on base, or three balls) leaves it for another choice.
         /// </summary>
         private void OnPlayBall(object sender, EventArgs e)
         {
-            if (!(optPitchOut.Checked && ((R1 == 0 && R2 == 0 && R3 == 0) || Balls == 3)))
-            {
-                btnP.Visible = false;
-                btnPV.Visible = false;
-            }
             PitchTheBall();
         }
 
