@@ -261,6 +261,41 @@ namespace MainProject.Tests
 			}
 		}
 
+		// BAT pressed on the batting board while it still reads a poll (here in the pauses that
+		// pace a play's narration) posts no batting choice: BAT stays, is pressed again once the
+		// poll is read, and every batting choice names the batter whose result follows it.
+		[Fact]
+		public void BatPressedWhileAPollIsReadWaitsForTheNextBatter()
+		{
+			StartGame();
+			H.Get<CheckBox>(visitor, "chkQ1").Checked = true;
+			H.Get<CheckBox>(home, "chkQ1").Checked = true;
+			int early = 0;
+			foreach (GameBoard gb in new GameBoard[] { home, visitor })
+			{
+				Control bat = H.Get<Control>(gb, gb == home ? "btnB" : "btnBV");
+				H.Get<Timer>(gb, "t2").Tick += delegate
+				{
+					if (bat.Visible) { early++; H.Click(bat); }
+				};
+			}
+			for (int presses = 0; !H.Get<bool>(home, "GameOver") || !H.Get<bool>(visitor, "GameOver"); presses++)
+			{
+				Assert.True(presses < 3000, "no end after 3000 presses");
+				Assert.True(Press(), "neither board shows PITCH or BAT");
+				Assert.Equal(State(home), State(visitor));
+			}
+			Assert.True(early > 0, "BAT never showed while a play was narrated");
+			PLBDS.GameLogMyDataTable log = home.dsLog.GameLogMy;
+			for (int i = 0; i < log.Count; i++)
+			{
+				if (log[i].SB == 0) { continue; }
+				int j = i + 1;
+				while (log[j].Runner > 0 || log[j].R == -1 || log[j].SB > 0 || log[j].HalfInning == 0 || log[j].Narrative.StartsWith("~") || log[j].Narrative.StartsWith("&")) { j++; }
+				Assert.Equal(log[i].Batter, log[j].Batter);
+			}
+		}
+
 		[Fact]
 		public void ChatMessageSentOnOneBoardArrivesOnTheOther()
 		{

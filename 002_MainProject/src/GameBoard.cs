@@ -775,10 +775,13 @@ namespace MainProject
         /// BAT: against the computer the pitch is thrown at once, the computer choosing it. Head to
         /// head the batting choice goes to the other side through the log, as the row PingLog
         /// decodes by its SB: 1 swing, 2 bunt 1st, 3 bunt 3rd, 4 auto, 5 take; R1-R3 each runner's
-        /// lead (0 normal, 1 long lead, 2 running); O -1 for quick play.
+        /// lead (0 normal, 1 long lead, 2 running); O -1 for quick play. A click while PingLog still
+        /// reads a poll (t1 is off then) would name the batter before the poll's result moves the
+        /// order on: it posts nothing, and BAT stays to be pressed once the poll is read.
         /// </summary>
         private void OnBatterUp(object sender, EventArgs e)
         {
+            if (!SinglePlayer && !t1.Enabled) { return; }
             btnB.Visible = false;
             btnBV.Visible = false;
             if (SinglePlayer) { PitchTheBall(); }
