@@ -296,6 +296,45 @@ namespace MainProject.Tests
 			}
 		}
 
+		// The visitors change pitchers in the field once their order has gone past the leadoff
+		// man: the home board reloads their card from the team row SET LINEUP posts, keeping their
+		// place in the order, so both boards name the same pitcher and then the same batter.
+		[Fact]
+		public void LineupChangedMidGameKeepsTheBattingOrderOnTheOtherBoard()
+		{
+			StartGame();
+			PLBDS seed = LineupTests.Saved(4);
+			try
+			{
+				H.Get<CheckBox>(visitor, "chkQ1").Checked = true;
+				H.Get<CheckBox>(home, "chkQ1").Checked = true;
+				C1FlexGrid grdV = H.Get<C1FlexGrid>(visitor, "grdV");
+				for (int presses = 0; !H.Get<RadioButton>(visitor, "optHUP").Checked || grdV.Row == 1 || !H.Get<Control>(home, "btnB").Visible; presses++)
+				{
+					Assert.True(presses < 300);
+					Assert.True(Press());
+				}
+				As(visitor);
+				H.Click(H.Get<Control>(visitor, "btnLineupV"));
+				LineupTests.Drop(grdV, 9, LineupTests.Clip(H.Get<C1FlexGrid>(LineupTests.Open(visitor, "btnChangePitcherV", "PitchingRoster"), "grdP"), "Brandt"));
+				H.Click(H.Get<Control>(visitor, "btnSetLineupV"));
+				Ping();
+				Assert.Equal(State(home), State(visitor));
+				Assert.StartsWith("BRANDT", H.Get<Label>(home, "lblPitcher").Text);
+				for (int presses = 0; !H.Get<RadioButton>(home, "optVUP").Checked; presses++)
+				{
+					Assert.True(presses < 300);
+					Assert.True(Press());
+					Assert.Equal(State(home), State(visitor));
+				}
+				Assert.Equal(H.Get<Label>(visitor, "lblBatterName").Text, H.Get<Label>(home, "lblBatterName").Text);
+			}
+			finally
+			{
+				LineupTests.Restore(seed, 4);
+			}
+		}
+
 		[Fact]
 		public void ChatMessageSentOnOneBoardArrivesOnTheOther()
 		{

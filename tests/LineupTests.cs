@@ -19,7 +19,7 @@ namespace MainProject.Tests
 		}
 
 		/// <summary>Clicks the board's button, then finds the window it opened in pnlMain.</summary>
-		static Control Open(GameBoard gb, string button, string window)
+		internal static Control Open(GameBoard gb, string button, string window)
 		{
 			H.Click(H.Get<LinkLabel>(gb, button));
 			foreach (Control c in H.Get<Control>(gb, "pnlMain").Controls)
@@ -39,7 +39,7 @@ namespace MainProject.Tests
 		}
 
 		/// <summary>The text a roster drags: its row selected whole, as BeforeMouseDown does.</summary>
-		static string Clip(C1FlexGrid roster, string name)
+		internal static string Clip(C1FlexGrid roster, string name)
 		{
 			int r = Row(roster, name);
 			roster.Select(r, 0, r, roster.Cols.Count - 1, false);
@@ -47,7 +47,7 @@ namespace MainProject.Tests
 		}
 
 		/// <summary>Drops the text on the lineup card with the mouse over the given row.</summary>
-		static DragEventArgs Drop(C1FlexGrid card, int row, string clip)
+		internal static DragEventArgs Drop(C1FlexGrid card, int row, string clip)
 		{
 			Point p = card.PointToScreen(new Point(40, card.Rows.DefaultSize * row + card.Rows.DefaultSize / 2));
 			DragEventArgs e = new DragEventArgs(new DataObject(clip), 0, p.X, p.Y, DragDropEffects.Move, DragDropEffects.None);
@@ -67,6 +67,26 @@ namespace MainProject.Tests
 			return order;
 		}
 
+		/// <summary>The team's players and pitchers, with the batting order saved now.</summary>
+		internal static PLBDS Saved(int team)
+		{
+			PLBDS seed = new PLBDS();
+			new PlayersMyTableAdapter().FillTeam(seed.PlayersMy, team);
+			new PitchersMyTableAdapter().FillTeam(seed.PitchersMy, team);
+			return seed;
+		}
+
+		/// <summary>Saves again the batting order that Saved read.</summary>
+		internal static void Restore(PLBDS seed, int team)
+		{
+			PlayersMyTableAdapter taB = new PlayersMyTableAdapter();
+			PitchersMyTableAdapter taP = new PitchersMyTableAdapter();
+			taB.ResetBattingOrder(team);
+			foreach (PLBDS.PlayersMyRow p in seed.PlayersMy) { taB.SetBattingOrder(p.BattingOrder, (int)p.PriKey); }
+			taP.ResetBattingOrder(team);
+			foreach (PLBDS.PitchersMyRow p in seed.PitchersMy) { if (p.BattingOrder != 0) { taP.SetBattingOrder((int)p.PriKey); } }
+		}
+
 		static bool Batted(GameBoard gb, int pk)
 		{
 			foreach (PLBDS.GameLogMyRow l in gb.dsLog.GameLogMy)
@@ -79,9 +99,7 @@ namespace MainProject.Tests
 		[Fact]
 		public void SetLineupRefusesALineupMissingAPositionThenSavesTheFullOne()
 		{
-			PLBDS seed = new PLBDS();
-			new PlayersMyTableAdapter().FillTeam(seed.PlayersMy, 5);
-			new PitchersMyTableAdapter().FillTeam(seed.PitchersMy, 5);
+			PLBDS seed = Saved(5);
 			try
 			{
 				using (GameBoard gb = H.Start("ID"))
@@ -111,12 +129,7 @@ namespace MainProject.Tests
 			}
 			finally
 			{
-				PlayersMyTableAdapter taB = new PlayersMyTableAdapter();
-				PitchersMyTableAdapter taP = new PitchersMyTableAdapter();
-				taB.ResetBattingOrder(5);
-				foreach (PLBDS.PlayersMyRow p in seed.PlayersMy) { taB.SetBattingOrder(p.BattingOrder, (int)p.PriKey); }
-				taP.ResetBattingOrder(5);
-				foreach (PLBDS.PitchersMyRow p in seed.PitchersMy) { if (p.BattingOrder != 0) { taP.SetBattingOrder((int)p.PriKey); } }
+				Restore(seed, 5);
 			}
 		}
 

@@ -220,11 +220,13 @@ namespace MainProject
 		/// <summary>
 		/// Builds a lineup card from its team's players, batting order 1 to 9, in the layout
 		/// PinchHitAI pastes, and zeroes the game's columns of the box-score grids copied from the
-		/// season figures (a pitcher's Average holds his innings, "0.0").
+		/// season figures (a pitcher's Average holds his innings, "0.0"). A new game starts with the
+		/// leadoff man; once it has started, the team keeps its place in the batting order.
 		/// </summary>
 		private void LoadLineup(C1FlexGrid team, C1FlexGrid card, C1FlexGrid score, C1FlexGrid scoreP)
 		{
 			int r, c;
+			int at = card.Row;
 			card.Rows.Count = 1;
 			for(int b = 1; b <= 9; b++)
 			{
@@ -247,7 +249,7 @@ namespace MainProject
 				scoreP[r,"Average"] = "0.0";
 				for(c = 9; c < 19; c++) { scoreP[r,c] = 0; }
 			}
-			card.Row = 1;
+			card.Row = GameStarted ? at : 1;
 		}
 
 		/// <summary>
