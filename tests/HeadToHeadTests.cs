@@ -162,6 +162,17 @@ namespace MainProject.Tests
 			return true;
 		}
 
+		/// <summary>Presses on until both boards have ended the game, both standing alike after each press.</summary>
+		void PlayToTheEnd()
+		{
+			for (int presses = 0; !H.Get<bool>(home, "GameOver") || !H.Get<bool>(visitor, "GameOver"); presses++)
+			{
+				Assert.True(presses < 3000, "no end after 3000 presses");
+				Assert.True(Press(), "neither board shows PITCH or BAT");
+				Assert.Equal(State(home), State(visitor));
+			}
+		}
+
 		static List<string> PlayByPlayLines(GameBoard gb)
 		{
 			C1FlexGrid g = H.Get<C1FlexGrid>(H.Get<PlayByPlay>(gb, "ctlPBP"), "grdResult");
@@ -205,12 +216,7 @@ namespace MainProject.Tests
 			// Quick play to the end: both boards keep the same game and both end it.
 			H.Get<CheckBox>(visitor, "chkQ1").Checked = true;
 			H.Get<CheckBox>(home, "chkQ1").Checked = true;
-			for (int presses = 0; !H.Get<bool>(home, "GameOver") || !H.Get<bool>(visitor, "GameOver"); presses++)
-			{
-				Assert.True(presses < 3000, "no end after 3000 presses");
-				Assert.True(Press(), "neither board shows PITCH or BAT");
-				Assert.Equal(State(home), State(visitor));
-			}
+			PlayToTheEnd();
 			Assert.True(H.Get<GameMenu>(home, "ctlMnu").Visible);
 			Assert.True(H.Get<GameMenu>(visitor, "ctlMnu").Visible);
 			Assert.NotEqual(H.Get<Label>(home, "lblTR").Text, H.Get<Label>(home, "lblBR").Text);
@@ -279,12 +285,7 @@ namespace MainProject.Tests
 					if (bat.Visible) { early++; H.Click(bat); }
 				};
 			}
-			for (int presses = 0; !H.Get<bool>(home, "GameOver") || !H.Get<bool>(visitor, "GameOver"); presses++)
-			{
-				Assert.True(presses < 3000, "no end after 3000 presses");
-				Assert.True(Press(), "neither board shows PITCH or BAT");
-				Assert.Equal(State(home), State(visitor));
-			}
+			PlayToTheEnd();
 			Assert.True(early > 0, "BAT never showed while a play was narrated");
 			PLBDS.GameLogMyDataTable log = home.dsLog.GameLogMy;
 			for (int i = 0; i < log.Count; i++)
