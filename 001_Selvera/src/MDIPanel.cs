@@ -276,7 +276,7 @@ namespace Selvera
 			bool rc = false;
 			Accelerators accel = Accelerators.Unspecified;
 			AcceleratorKey key = new AcceleratorKey( keyData );
-			// Only the two Ctrl+Tab combinations are handled; any other key leaves rc false.
+			// Only the two Ctrl+Tab combinations are handled here; any other key goes to the base handler.
 			if( _accelDict.Contains( key ) ){
 				accel = (Accelerators)_accelDict[key];
 				switch( accel ){
@@ -291,6 +291,9 @@ namespace Selvera
 					default:
 						break;
 				}
+			}
+			if( accel == Accelerators.Unspecified ){
+				rc = base.ProcessCmdKey( ref msg, keyData );
 			}
 			return rc;
 		}
