@@ -36,6 +36,8 @@ namespace MainProject
 
 		private void OnSelect(object sender, EventArgs e)
 		{
+			if (grdPriv.Row < grdPriv.Rows.Fixed)
+				return;
 			// Nine fields joined by '*' in a fixed order, key first; reordering them changes what
 			// each position in ReturnValue holds.
 			s = grdPriv[grdPriv.Row, "PriKey"] + "*"
