@@ -695,8 +695,8 @@ namespace MainProject
             btnPV.Visible = false;
 
             if (SinglePlayer == true && 
-                (optH.Checked == true && optHUP.Checked == true) || 
-                (optV.Checked == true && optVUP.Checked == true))
+                ((optH.Checked == true && optHUP.Checked == true) || 
+                (optV.Checked == true && optVUP.Checked == true)))
             {
                 if (!PitcherAI())
                 {
