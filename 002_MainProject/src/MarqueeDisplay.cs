@@ -30,6 +30,7 @@ namespace MainProject {
 		bool SequenceDone;
 		
 		PrivateFontCollection m_Font;
+		IntPtr m_fontPtr;
 		private ScrollBoardTableAdapter ta = new ScrollBoardTableAdapter();
 		private DataTable t = new DataTable();
 		private int Row;
@@ -108,7 +109,19 @@ namespace MainProject {
 			IntPtr fontPtr = System.Runtime.InteropServices.Marshal.AllocCoTaskMem(fontdata.Length);
 			System.Runtime.InteropServices.Marshal.Copy(fontdata,0,fontPtr,fontdata.Length);
 			m_Font.AddMemoryFont(fontPtr,fontdata.Length);
-			System.Runtime.InteropServices.Marshal.FreeCoTaskMem(fontPtr);
+			// The memory stays allocated while the collection uses it and is released in Dispose.
+			m_fontPtr = fontPtr;
+		}
+
+		protected override void Dispose(bool disposing) {
+			if (disposing) {
+				m_Font.Dispose();
+				if (m_fontPtr != IntPtr.Zero) {
+					System.Runtime.InteropServices.Marshal.FreeCoTaskMem(m_fontPtr);
+					m_fontPtr = IntPtr.Zero;
+				}
+			}
+			base.Dispose(disposing);
 		}
 		
 		private void MarqueeDisplay_Click(object sender, EventArgs e) {
@@ -127,8 +140,8 @@ namespace MainProject {
 		private void AdjustInterval()
 		{
 			// Maps speed 1..100 to a tick interval: speed 50 gives (1000-500)/20 = 25 ms, speed 1
-			// gives 49 ms, speed 100 gives 0.
-			m_scrollTimer.Interval = (1000 - (10 * m_nScrollSpeed)) / 20;
+			// gives 49 ms, speed 100 gives the 1 ms minimum.
+			m_scrollTimer.Interval = Math.Max(1, (1000 - (10 * m_nScrollSpeed)) / 20);
 		}
 		
 		public override string Text
