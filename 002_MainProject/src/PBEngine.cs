@@ -1849,7 +1849,7 @@ namespace MainProject
 							}
 							if(PlayType.Substring(1, 1) == "H"){abr = "H" + abr;}
 						}
-						else if(PlayType.Substring(1, 1) != "S")
+						else if(PlayType.Substring(0, 1) == "F" && PlayType.Substring(1, 1) != "S")
 						{
 							g = rnd.Next(100);
 							if(g >= 0 && g < 30)
@@ -1985,7 +1985,7 @@ namespace MainProject
 							}
 							if(PlayType.Substring(1, 1) == "H"){abr = "H" + abr;}
 						}
-						else if(PlayType.Substring(1, 1) != "S")
+						else if(PlayType.Substring(0, 1) == "F" && PlayType.Substring(1, 1) != "S")
 						{
 							g = rnd.Next(100);
 							if(g >= 0 && g < 10)
@@ -2460,10 +2460,10 @@ namespace MainProject
 				l4 = l1;
 				l3 = errpct;
 			}
-			else if(tobase == "G12" || tobase == "G3SS")
+			else if(tobase == "G21" || tobase == "G3SS")
 			{
 				if(LN || InfIn){l6 = -3;}
-				else if(DP || (tobase == "G12" && H1)){l6 = 20;}
+				else if(DP || (tobase == "G21" && H1)){l6 = 20;}
 				l1 = 10 + l5 + l6;
 				l2 = l1;
 				l4 = l1;
@@ -2478,10 +2478,10 @@ namespace MainProject
 				l4 = l1;
 				l3 = errpct + 1;
 			}
-			else if(tobase == "HG12" || tobase == "HG3SS")
+			else if(tobase == "HG21" || tobase == "HG3SS")
 			{
 				if(LN || InfIn){l6 = 5;}
-				else if(DP || (tobase == "HG12" && H1)){l6 = 15;}
+				else if(DP || (tobase == "HG21" && H1)){l6 = 15;}
 				l1 = 75 + l5 + l6;
 				l2 = l1;
 				l4 = l1;
@@ -2500,7 +2500,7 @@ namespace MainProject
 					narrative += "*He's up with it ..."; 
 					getout = true;
 				}
-				else if(tobase == "HG12" || tobase == "G12")
+				else if(tobase == "HG21" || tobase == "G21")
 				{
 					narrative += "*and into RF for a base hit!"; 
 				}
@@ -3089,7 +3089,7 @@ namespace MainProject
 				{
 					narrative += "*and down the RF line!";
 				}
-				else if(tobase == "HG12" || tobase == "G12")
+				else if(tobase == "HG21" || tobase == "G21")
 				{
 					narrative += "*and into RF for a base hit!";
 				}
@@ -3252,6 +3252,10 @@ namespace MainProject
 							R2 = AtBat;
 							narrative += "*The throw to the cutoff man...*Batter safe at 2nd with a double!";
 						}
+						else
+						{
+							R2 = 0;
+						}
 						R1 = 0;
 					}
 					else
@@ -3283,7 +3287,7 @@ namespace MainProject
 				{
 					narrative += "*and down the LF line!";
 				}
-				else if(tobase == "HG12" || tobase == "G12")
+				else if(tobase == "HG21" || tobase == "G21")
 				{
 					narrative += "*and into RF for a base hit!";
 				}
@@ -3324,7 +3328,7 @@ namespace MainProject
 			else if(act > l4 && act <= (errpct + l4 + l3))//error
 			{
 				//log it for error penalty
-				htBE.Add(AtBat, 1);
+				htBE[AtBat] = 1;
 				g = rnd.Next(2);
 				if(g == 0){narrative += "*who boots it!";}
 				else
@@ -4300,7 +4304,7 @@ namespace MainProject
 			}
 			else if(act > l2 && act <= (errpct + l2 + l3))//error
 			{
-				htBE.Add(AtBat, 1);
+				htBE[AtBat] = 1;
 				narrative += "*It's booted!";
 				err = -1;
 				if(R3 > 0)
@@ -4671,7 +4675,7 @@ namespace MainProject
 			else if(act > l4 && act <= (errpct + l4 + l5))	//error
 			{
 				//log it for error penalty
-				htBE.Add(AtBat, 1);
+				htBE[AtBat] = 1;
 				narrative += "*The ball is dropped!";
 				err = -1;
 				if(R3 > 0)
