@@ -167,6 +167,7 @@ namespace MainProject {
 
                 for (i = 1; i < frm.grdVisitorsP.Rows.Count; i++) {
                     PK = Convert.ToInt32(frm.grdVisitorsP[i, "PriKey"]);
+                    if (PK == OldPitcherPK) OldPitcherRow = i;
                     grdP.AddItem("\t" + PK + "\t"
                         + frm.grdVisitorsP[i, "LName"] + "\t" + "P\t"
                         + frm.grdVisitorsP[i,"Throws"] + "\t" + frm.grdVisitorsP[i, "Throws"] + "\t"
@@ -189,6 +190,7 @@ namespace MainProject {
 
                 for (j = 1; j < frm.grdHomeP.Rows.Count; j++) {
                     PK = Convert.ToInt32(frm.grdHomeP[j, "PriKey"]);
+                    if (PK == OldPitcherPK) OldPitcherRow = j;
                     grdP.AddItem("\t" + PK + "\t"
                         + frm.grdHomeP[j, "LName"] + "\t" + "P\t"
                         + frm.grdHomeP[j,"Throws"] + "\t" + frm.grdHomeP[j, "Throws"] + "\t"
@@ -212,8 +214,7 @@ namespace MainProject {
             int PK = Convert.ToInt32(grdP[grdP.Row, "PriKey"]);
             int i, j;
 
-            // OldPitcherRow is never assigned in this class, so it keeps its default of 0 and the
-            // write lands on that row of the game board grid.
+            // OldPitcherRow is set in LoadGrid to the game board grid row of the pitcher in the game now.
             if (!vt) {
 
                 // Old Pitcher
