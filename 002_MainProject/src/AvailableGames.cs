@@ -27,6 +27,7 @@ namespace MainProject {
         }
 
         private void OnPrivate(object sender, EventArgs e) {
+            if (grdPriv.Row < grdPriv.Rows.Fixed) return;
             rv =
                 grdPriv[grdPriv.Row, "PriKey"] + "*" +
                 grdPriv[grdPriv.Row, "Member"] + "*" +
@@ -38,6 +39,7 @@ namespace MainProject {
         }
 
         private void OnPublic(object sender, EventArgs e) {
+            if (grdPub.Row < grdPub.Rows.Fixed) return;
             rv =
                 grdPub[grdPub.Row, "PriKey"] + "*" +
                 grdPub[grdPub.Row, "Member"] + "*" +
