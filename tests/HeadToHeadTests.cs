@@ -59,10 +59,12 @@ namespace MainProject.Tests
 
 		/// <summary>
 		/// Clicks a menu link that opens AvailableGames or Continue, where the person double-clicks
-		/// the row of the game (the dialog is closed unpicked if the game isn't listed).
+		/// the row of the game (the dialog is closed unpicked if the game isn't listed; an empty list is
+		/// double-clicked first, which must pick nothing).
 		/// </summary>
 		static void PickGame(Control link, string grid, int game)
 		{
+			Exception failure = null;
 			Timer watch = new Timer();
 			watch.Interval = 20;
 			watch.Tick += delegate
@@ -82,6 +84,8 @@ namespace MainProject.Tests
 								return;
 							}
 						}
+						try { if (g.Rows.Count == g.Rows.Fixed) { H.Call(g, "OnDoubleClick", EventArgs.Empty); } }
+						catch (Exception ex) { failure = ex; }
 						f.Close();
 						return;
 					}
@@ -90,6 +94,7 @@ namespace MainProject.Tests
 			watch.Start();
 			H.Click(link);
 			watch.Dispose();
+			if (failure != null) { throw failure; }
 		}
 
 		void Ping()
@@ -355,6 +360,19 @@ namespace MainProject.Tests
 			Assert.Equal(new object[] { "grandstand", "Play ball!" }, new object[] { h[0, 0], h[0, 1] });
 			Assert.Equal(new object[] { "upperdeck", "Bring it on." }, new object[] { h[1, 0], h[1, 1] });
 			Assert.Equal(2, v.Rows.Count);
+		}
+
+		// With no game open to join or in progress, the lists of JOIN LIVE GAME and CONTINUE GAME
+		// are empty: a double-click on them picks nothing, and the menu stays.
+		[Fact]
+		public void EmptyGameListsPickNothing()
+		{
+			visitor = H.Start("OK", "upperdeck", "deck1");
+			As(visitor);
+			PickGame(Link(visitor, "btnJG"), "grdPub", 0);
+			PickGame(Link(visitor, "btnJG"), "grdPriv", 0);
+			PickGame(Link(visitor, "btnCG"), "grdPriv", 0);
+			Assert.True(H.Get<GameMenu>(visitor, "ctlMnu").Visible);
 		}
 
 		// The visitor leaves in the 2nd inning, his batting choice made, and comes back through

@@ -117,6 +117,12 @@ namespace MainProject.Tests
 					Assert.Equal(new[] { "Please arrange home team lineup correctly." }, H.Messages.ToArray());
 					Assert.Equal(before, SavedOrder(5));
 
+					// The pitcher's place can't be changed, on the card or in the box score.
+					grdH[9, "FieldPosition"] = "1B";
+					H.Call(gb, "OnAfterEdit", grdH, new RowColEventArgs(9, 3));
+					Assert.Equal("P", grdH[9, "FieldPosition"]);
+					Assert.Equal("P", gb.grdScoreH[(int)H.Call(gb, "FindPlayerScoreRowH", grdH[9, "PriKey"]), "FieldPosition"]);
+
 					grdH[6, "FieldPosition"] = "LF";
 					H.Call(gb, "OnAfterEdit", grdH, new RowColEventArgs(6, 3));
 					H.Click(H.Get<LinkLabel>(gb, "btnSetLineupH"));

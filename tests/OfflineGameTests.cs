@@ -58,6 +58,70 @@ namespace MainProject.Tests
 			}
 		}
 
+		/// <summary>Draws that always give the highest value, so PBEngine's plays can be foretold.</summary>
+		class Highest : Random
+		{
+			public override int Next(int max) { return max - 1; }
+		}
+
+		// Grounders as the engine plays them, the visitors batting and runners' speeds from their
+		// roster: one between first and second can be a hit into right; on a hard double with men
+		// on first and second both score, the batter taking third on the throw home; a batter who
+		// reaches on an error a second time in the half inning is safe again.
+		[Fact]
+		public void GroundersMoveTheRunnersAsPlayed()
+		{
+			using (GameBoard gb = H.Start("ID"))
+			{
+				H.Offline(gb, 11000, 11001, true);
+				Assert.True(H.Press(gb));
+				object pbe = H.Get<object>(gb, "pbe");
+				H.Set(pbe, "rnd", new Highest());
+				int fast = 0, batter = 0, other = 0;
+				for (int r = 1; r < gb.grdVisitors.Rows.Count; r++)
+				{
+					int pk = Convert.ToInt32(gb.grdVisitors[r, "PriKey"]);
+					if (fast == 0 && Convert.ToInt32(gb.grdVisitors[r, "Speed"]) >= 3) { fast = pk; }
+					else if (batter == 0) { batter = pk; }
+					else if (other == 0) { other = pk; }
+				}
+				foreach (string flag in new string[] { "LN", "InfIn", "DP", "H1" }) { H.Set(pbe, flag, false); }
+				H.Set(pbe, "SPD", 5);
+				H.Set(pbe, "AtBat", batter);
+				H.Set(pbe, "errpct", 5);
+				H.Set(pbe, "PlayR1", "Run On Pitch");
+
+				Play(pbe, "G21", 1, 0, 0);
+				Assert.Equal(new[] { batter, 0, 0 }, Bases(pbe));
+				Assert.Contains("into RF for a base hit", H.Get<string>(pbe, "narrative"));
+
+				Play(pbe, "HG1", 40, fast, other);
+				Assert.Equal(new[] { 0, 0, batter }, Bases(pbe));
+
+				for (int twice = 0; twice < 2; twice++)
+				{
+					Play(pbe, "G2", 20, 0, 0);
+					Assert.Equal(new[] { batter, 0, 0 }, Bases(pbe));
+				}
+			}
+		}
+
+		static void Play(object pbe, string tobase, int act, int r1, int r2)
+		{
+			H.Set(pbe, "Outs", 0);
+			H.Set(pbe, "act", act);
+			H.Set(pbe, "R1", r1);
+			H.Set(pbe, "R2", r2);
+			H.Set(pbe, "R3", 0);
+			H.Set(pbe, "narrative", "");
+			H.Call(pbe, "Grounder", tobase);
+		}
+
+		static int[] Bases(object pbe)
+		{
+			return new[] { H.Get<int>(pbe, "R1"), H.Get<int>(pbe, "R2"), H.Get<int>(pbe, "R3") };
+		}
+
 		// Two intentional walks (BB, then PITCH) with the bases empty: the first batter takes 1st,
 		// the second forces him to 2nd; no out, the count stays 0-0 and the next batter comes up.
 		[Fact]
