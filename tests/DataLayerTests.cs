@@ -16,7 +16,7 @@ namespace MainProject.Tests
             GameBoardHarness.UseAppConfig();
         }
 
-        // PBEngine/GameBoard.3.cs: a live game writes its plays with AddResult and the other side reads
+        // PBEngine/GameBoard.LiveGames.cs: a live game writes its plays with AddResult and the other side reads
         // them with FillResult(dsLog.GameLogMy, CurrentLogPK, Game), only the rows after the key it last saw.
         [Fact]
         public void GameLogAddResultRowsComeBackThroughFillResultAfterTheKey()
@@ -73,7 +73,7 @@ namespace MainProject.Tests
             }
         }
 
-        // GameBoard.4.cs EndGame, Classic branch: the first game adds the series ((long)AddSeries), later
+        // GameBoard.EndGameAndAI.cs EndGame, Classic branch: the first game adds the series ((long)AddSeries), later
         // games find it open (GetSeries) and record the wins and scores (UpdateSeries); Complete -1 closes it.
         [Fact]
         public void ClassicSeriesGoesFromAddSeriesThroughGetSeriesToUpdateSeries()
