@@ -1,5 +1,5 @@
-// The data layer (issue 4) against the local MariaDB loaded with 002_MainProject/db, through the
-// connection strings of 002_MainProject/App.config. Each test goes through the adapters the way the
+// The data layer (issue 4) against the local MariaDB loaded with MainProject/db, through the
+// connection strings of MainProject/App.config. Each test goes through the adapters the way the
 // game calls them; every row a test needs, it makes itself (and removes where it can).
 using System;
 using System.Data;
