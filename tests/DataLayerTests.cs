@@ -1,4 +1,4 @@
-// The data layer (issue 4) against the local MariaDB loaded with MainProject/db, through the
+// The data layer against the local MariaDB loaded with MainProject/db, through the
 // connection strings of MainProject/App.config. Each test goes through the adapters the way the
 // game calls them; every row a test needs, it makes itself (and removes where it can).
 using System;

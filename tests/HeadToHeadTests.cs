@@ -1,4 +1,4 @@
-// Issue 11: head-to-head live games. Two boards in this one process play each other through the
+// Head-to-head live games. Two boards in this one process play each other through the
 // shared GameLog, grandstand (member and team 2) at home, upperdeck (4) visiting. Global is static,
 // so the two boards share it: before a board is driven, As() puts its member into Global (the
 // values the game reads from there; the pitcher on the mound is the same on both boards, since

@@ -1,4 +1,4 @@
-// Issue 9: lineups, the batting and pitching rosters, pinch hitters, pitching changes and the box
+// Lineups, the batting and pitching rosters, pinch hitters, pitching changes and the box
 // score, in offline games 13th St Brawlers (11004) at Rookie Rovers (team 5, member rookie's).
 using System;
 using System.Drawing;

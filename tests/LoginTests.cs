@@ -1,4 +1,4 @@
-// Issue 7: the program's start with its launcher's arguments and the member login.
+// The program's start with its launcher's arguments and the member login.
 using System.Windows.Forms;
 using MainProject;
 using Xunit;

@@ -1,4 +1,4 @@
-// Issue 10: the members' jobs of the menu: THE LONG ROAD, CLASSIC SERIES and PLR DRAFT, logged in
+// The members' jobs of the menu: THE LONG ROAD, CLASSIC SERIES and PLR DRAFT, logged in
 // as the seeded members bleacher (member 1, team 1) and skybox (member 3, team 3, league 1). Other
 // test runs share the database, so credits are compared as deltas and every row made is put back.
 using System;

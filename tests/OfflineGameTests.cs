@@ -1,4 +1,4 @@
-// Issue 8: the offline game against the computer, from the menu to "Game Over".
+// The offline game against the computer, from the menu to "Game Over".
 using System;
 using System.Windows.Forms;
 using MainProject;

@@ -204,7 +204,7 @@ namespace C1.Win.C1FlexGrid
             get { return this["Highlight"]; }
         }
 
-        /// <summary>Reads StyleInfo: "Name{Key:Value;...}" entries, each followed by a TAB (see C1-FORMAT.md).</summary>
+        /// <summary>Reads StyleInfo: "Name{Key:Value;...}" entries, each followed by a TAB.</summary>
         internal void Parse(string info)
         {
             if (string.IsNullOrEmpty(info)) return;

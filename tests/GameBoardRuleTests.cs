@@ -1,4 +1,4 @@
-// Issue 12: three slips in GameBoard that gave wrong results (GetError, ChangePitcherAI, EndGame).
+// GameBoard's rules: the fielder GetError rates, the computer's pitching change and a walk-off.
 using System;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
@@ -8,7 +8,7 @@ using H = MainProject.Tests.GameBoardHarness;
 
 namespace MainProject.Tests
 {
-	public class SlipTests
+	public class GameBoardRuleTests
 	{
 		static C1FlexGrid Grid(object o, string name)
 		{
