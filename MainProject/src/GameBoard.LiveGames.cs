@@ -497,8 +497,8 @@ namespace MainProject
 				// Team at bat
 				else if ((long)grdLog[CurrentLogRow, "HalfInning"] == 0)
 				{
-					int Outs = Convert.ToInt32(grdLog[CurrentLogRow, "O"]);
-					if (Outs == 0)
+					int rowKind = Convert.ToInt32(grdLog[CurrentLogRow, "O"]);
+					if (rowKind == 0)
 					{
 						if (optH.Checked || ViewOnly)
 						{

@@ -4856,13 +4856,13 @@ namespace MainProject
 		/// </summary>
 		private void UpdateRunnerLogScore(int game, int team, int runner, int inning)
 		{
-			int HadBase = 0;
+			int ChargedPitcherRow = 0;
 			int Error = 0;
 			foreach (DictionaryEntry dEntry2 in htBP)
 			{
 				if ((int)dEntry2.Key == runner)
 				{
-					HadBase = (int)dEntry2.Value;
+					ChargedPitcherRow = (int)dEntry2.Value;
 					htBP.Remove(runner);
 					break;
 				}
@@ -4884,11 +4884,11 @@ namespace MainProject
 			{
 				// In single-player mode the run goes to the in-memory game log dataset. Otherwise
 				// it is written through the MySQL data layer.
-				frmM.dsLog.GameLogMy.AddGameLogMyRow(game, team, inning, 0, runner, "", HadBase, Error, 0, -1, 0, 0, 0, 0, 0, 0, err, 0, 0);
+				frmM.dsLog.GameLogMy.AddGameLogMyRow(game, team, inning, 0, runner, "", ChargedPitcherRow, Error, 0, -1, 0, 0, 0, 0, 0, 0, err, 0, 0);
 			}
 			else
 			{
-				sd.UpdateRunnerLogScore(game, team, runner, inning, HadBase, Error);
+				sd.UpdateRunnerLogScore(game, team, runner, inning, ChargedPitcherRow, Error);
 			}
 		}
 
