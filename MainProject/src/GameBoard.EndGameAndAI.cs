@@ -481,8 +481,7 @@ namespace MainProject
             optPitch.Checked = true;
             if (R3 > 0)
             {
-                System.EventArgs e = new System.EventArgs();
-                InfieldDepth(this.btnND, e);
+                InfieldDepth(this.btnND, EventArgs.Empty);
                 if (lblBR3.ForeColor != Color.Green && Inning > 12 && GetError("3B") < 4)
                 {
                     sp = sd.GetSpeed(R3);
@@ -518,8 +517,7 @@ namespace MainProject
             }
             else if (R2 > 0)
             {
-                System.EventArgs e = new System.EventArgs();
-                InfieldDepth(this.btnND, e);
+                InfieldDepth(this.btnND, EventArgs.Empty);
                 if (lblBR2.ForeColor != Color.Green && Inning > 12 && GetError("2B") < 4 && GetError("SS") < 4)
                 {
                     sp = sd.GetSpeed(R2);
@@ -571,8 +569,7 @@ namespace MainProject
                     {
                         if (btnND.Font.Bold)
                         {
-                            System.EventArgs e = new System.EventArgs();
-                            InfieldDepth(this.btnH1, e);
+                            InfieldDepth(this.btnH1, EventArgs.Empty);
                             ctlPBP.UpdateNarration = " Runner held at 1st.";
                             ctlPBP.Style = "BatterUp";
                             Resume = false;
@@ -590,8 +587,7 @@ namespace MainProject
             }
             else
             {
-                System.EventArgs e = new System.EventArgs();
-                InfieldDepth(this.btnND, e);
+                InfieldDepth(this.btnND, EventArgs.Empty);
             }
             return Resume;
         }

@@ -91,8 +91,7 @@ namespace MainProject
 							// which only pick BattingOrder 0.
 							grdHome[i,"BattingOrder"] = -1;
 							pk = Convert.ToInt32(grdHome[i,"PriKey"]);
-							int rowHScore = FindPlayerScoreRowH(pk);
-							grdScoreH[rowHScore,"FieldPosition"] = "ph";
+							grdScoreH[FindPlayerScoreRowH(pk),"FieldPosition"] = "ph";
 							// Selecting and pasting into grdH can move the cursor, so the batter
 							// row saved in h is restored before the labels read it.
 							grdH.Row = h;
@@ -175,8 +174,7 @@ namespace MainProject
 							
 							grdVisitors[i,"BattingOrder"] = -1;
 							pk = Convert.ToInt32(grdVisitors[i,"PriKey"]);
-							int rowVScore = FindPlayerScoreRowV(pk);
-							grdScoreV[rowVScore,"FieldPosition"] = "ph";
+							grdScoreV[FindPlayerScoreRowV(pk),"FieldPosition"] = "ph";
 							grdV.Row = v;
 							ctlPBP.UpdateNarration = " " + Convert.ToString(grdVisitors[i,"LName"]) + " comes to the plate.";
 							ctlPBP.Style = "BatterUp";

@@ -288,7 +288,7 @@ namespace MainProject {
 
 			FontFamily[] m_Family = m_Font.Families;
 			// Text top sits a twelfth of the height down, offset by half the border.
-			PointF stringPoint = new PointF(m_nHorizPointer,(float)(this.Size.Height/12 + (brdr/2)));
+			PointF stringPoint = new PointF(m_nHorizPointer,this.Size.Height/12 + (brdr/2));
 			// Font size is 60% of the height left after the border, e.g. height 35 with border 5
 			// gives 18.
 			float fSize = (float) ((this.Size.Height - brdr) * .6);

@@ -346,7 +346,7 @@ namespace MainProject
                     if (Global.Sanctioned && ((Global.CommishTeamHome && vup) || (!Global.CommishTeamHome && !vup)))
                     {
                         //adjust for mediocrity!
-                        Global.PitchCount = Convert.ToInt32(Global.PitchCount / 2);
+                        Global.PitchCount = Global.PitchCount / 2;
                         if (Shell > 0)
                         {
                             Shell = 0;
@@ -1230,7 +1230,7 @@ namespace MainProject
 				{
 					//Strike Out
 					//strikeout factor 
-					g1 = Convert.ToInt32(K * 2);
+					g1 = K * 2;
 					if(g1 > 75){g1 = 75;}
 					//adjust it by the differential in level between the two players
 					g1 += ((PitcherLevel - BatterLevel) * 10);

@@ -38,7 +38,7 @@ namespace MainProject
 			{
 				// ChatPK starts at the current PingChat value, so only a later change triggers a
 				// fetch. If the call throws, it stays 0.
-				ChatPK =(int) sd.PingChat(mem);
+				ChatPK = sd.PingChat(mem);
 			}
 			catch(Exception e)
 			{

@@ -285,8 +285,7 @@ namespace Selvera
         /// <param name="message">Windows message</param>
 		protected override void WndProc(ref Message message)
 		{
-			int msghex=message.Msg;
-			switch(msghex)
+			switch(message.Msg)
 			{
 				case WM_NCLBUTTONDOWN:
 				{
