@@ -252,7 +252,7 @@ namespace MainProject
 		{
 			int row;
 			short rs;
-			if(optVUP.Checked==true)
+			if(optHUP.Checked==true)
 			{
 				row = grdH.FindRow(pk,1,1,true);
 				rs = Convert.ToInt16(grdH[row,"R"]);
